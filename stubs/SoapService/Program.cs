@@ -1,0 +1,9 @@
+namespace SoapService
+{
+    static class Program
+    {
+        static void Main(string[] args)
+        {
+        }
+    }
+}
