@@ -3,23 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Konsulta.BusinessLogic.IServicesImpl;
-using Konsulta.Data.Interfaces;
-using Konsulta.Data.Models;
-using Konsulta.Data.Constants;
 using Microsoft.Win32;
-using Konsulta.SoapGateway;
-using System.Web.Script.Serialization;
-using Konsulta.WebAPI;
-using static Konsulta.Data.Constants.Session;
-using static Konsulta.Data.Constants.Url;
-using static Konsulta.Win.Forms.MainForm;
 using Autofac;
-using Konsulta.Data.Constants;
 using Konsulta.DataService;
 using System.Data.OleDb;
-using Konsulta.BusinessLogic.IServices;
-using Konsulta.Data.Services;
 using NotificationDialog.Lib;
 
 namespace Konsulta.Win.Forms

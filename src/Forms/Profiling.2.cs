@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using Autofac;
 using Konsulta.DataService;
 using Konsulta.Soap.Gateway;
-using Konsulta.Win.ExceptionHandlingHelper;
 using Konsulta.Win.Helpers;
-using Konsulta.Win.ServiceFactory;
 using Login.Lib;
 using NotificationDialog.Lib;
 

@@ -6,13 +6,8 @@ using System.Windows.Forms;
 using Autofac;
 using Konsulta.DataService;
 using Konsulta.Soap.Gateway;
-using Konsulta.Win.Common;
-using Konsulta.Win.Validation;
 using Login.Lib;
 using NotificationDialog.Lib;
-using static Konsulta.Win.Common.Common;
-using static Konsulta.Win.Common.Constant;
-using Common = Konsulta.Win.Common.Common;
 
 namespace Konsulta.Win.Forms
 {

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Konsulta.DataService;
 using Konsulta.Win.Models.Enums;
-using Konsulta.Win.Models.Enums.ViewEnums;
+using static Konsulta.Win.Models.Enums.ViewEnums;
 using Konsulta.Win.Services;
 
 namespace Konsulta.Win.Forms

@@ -1,10 +1,6 @@
 using Autofac;
-using Konsulta.Win.Configuration;
 using Konsulta.Win.Models;
 using Konsulta.Win.Models.Enums;
-using Konsulta.Win.PDF;
-using Konsulta.Win.PDF.Template;
-using NotificationDialog.Lib.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using Autofac;
-using Konsulta.Soap.Gateway.Services;
 using Konsulta.Win.Helpers;
 using Konsulta.Win.Models.Enums;
 using Konsulta.Win.Services;

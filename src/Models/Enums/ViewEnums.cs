@@ -151,6 +151,12 @@ namespace Konsulta.Win.Models.Enums
             X = 2,
         }
 
+        public enum AddUpdate
+        {
+            Add = 1,
+            Edit = 2,
+        }
+
         [TypeConverter(typeof(EnumDescriptionConverter))]
         public enum YesNoQuit
         {
@@ -161,5 +167,11 @@ namespace Konsulta.Win.Models.Enums
             [Description("QUIT")]
             X = 2,
         }
+    }
+
+    public enum DataEntryMode
+    {
+        Add = 1,
+        Update = 2,
     }
 }
