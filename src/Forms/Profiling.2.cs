@@ -214,9 +214,8 @@ namespace Konsulta.Win.Forms
         {
             TabPageControl(tabPeMisc);
             lblTitle.Text = "PHYSICAL EXAMINATION";
-            // The physical-exam tables and grids are rebuilt and reloaded only while
-            // _isSubjectiveOpened is false.
-            if (!_isSubjectiveOpened)
+            // The physical-exam tables and grids are built and loaded on the first visit only.
+            if (!_isPeMiscOpened)
             {
                 LoadGeneralSurveyData();
 

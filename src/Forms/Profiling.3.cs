@@ -410,8 +410,14 @@ namespace Konsulta.Win.Forms
             }
         }
 
+        /// <summary>
+        /// Narrows the ICD library to the codes or descriptions that contain the typed text; an
+        /// empty box shows the whole library again.
+        /// </summary>
         private void TxtSearchIcd_TextChanged(object sender, EventArgs e)
         {
+            var text = string.Concat(txtSearchIcd.Text.Select(c => "[]*%".IndexOf(c) >= 0 ? $"[{c}]" : c == '\'' ? "''" : c.ToString()));
+            _icdLibraryDataTable.DefaultView.RowFilter = $"Code LIKE '%{text}%' OR Description LIKE '%{text}%'";
         }
 
         /// <summary>
@@ -616,36 +622,36 @@ namespace Konsulta.Win.Forms
         }
 
         /// <summary>
-        /// Every diagnostic tab is removed each time this runs, so the tab holder starts empty.
-        /// TabPages.Remove on a page that is not present has no effect.
+        /// On the first visit every diagnostic tab is removed, so the tab holder starts empty and
+        /// shows only the tests that are ticked. TabPages.Remove on a page that is not present has
+        /// no effect.
         /// </summary>
         private void BtnLaboratory_Click(object sender, EventArgs e)
         {
             TabPageControl(tabLaboratory);
-            tabDiagnosticHolder.TabPages.Remove(tabCbc);
-            tabDiagnosticHolder.TabPages.Remove(tabUrinalysis);
-            tabDiagnosticHolder.TabPages.Remove(tabFecalysis);
-            tabDiagnosticHolder.TabPages.Remove(tabXray);
-            tabDiagnosticHolder.TabPages.Remove(tabSputum);
-            tabDiagnosticHolder.TabPages.Remove(tabLipid);
-            tabDiagnosticHolder.TabPages.Remove(tabFbs);
-            tabDiagnosticHolder.TabPages.Remove(tabCreatinine);
-            tabDiagnosticHolder.TabPages.Remove(tabEcg);
-            tabDiagnosticHolder.TabPages.Remove(tabPaps);
-            tabDiagnosticHolder.TabPages.Remove(tabOgtt);
-            tabDiagnosticHolder.TabPages.Remove(tabFobt);
-            tabDiagnosticHolder.TabPages.Remove(tabPpdt);
-            tabDiagnosticHolder.TabPages.Remove(tabHbA1c);
-            tabDiagnosticHolder.TabPages.Remove(tabRbs);
-            tabDiagnosticHolder.TabPages.Remove(tabDiagOth);
-            tabDiagnosticHolder.TabPages.Remove(tabDiagOth);
-
             lblTitle.Text = "LABORATORY PRESCRIPTION";
 
-            // The entry subtabs are hidden and the diagnostics table is built and loaded only on
-            // the first visit.
+            // The test tabs and entry subtabs are hidden and the diagnostics table is built and
+            // loaded only on the first visit.
             if (!_isLaboratoryOpened)
             {
+                tabDiagnosticHolder.TabPages.Remove(tabCbc);
+                tabDiagnosticHolder.TabPages.Remove(tabUrinalysis);
+                tabDiagnosticHolder.TabPages.Remove(tabFecalysis);
+                tabDiagnosticHolder.TabPages.Remove(tabXray);
+                tabDiagnosticHolder.TabPages.Remove(tabSputum);
+                tabDiagnosticHolder.TabPages.Remove(tabLipid);
+                tabDiagnosticHolder.TabPages.Remove(tabFbs);
+                tabDiagnosticHolder.TabPages.Remove(tabCreatinine);
+                tabDiagnosticHolder.TabPages.Remove(tabEcg);
+                tabDiagnosticHolder.TabPages.Remove(tabPaps);
+                tabDiagnosticHolder.TabPages.Remove(tabOgtt);
+                tabDiagnosticHolder.TabPages.Remove(tabFobt);
+                tabDiagnosticHolder.TabPages.Remove(tabPpdt);
+                tabDiagnosticHolder.TabPages.Remove(tabHbA1c);
+                tabDiagnosticHolder.TabPages.Remove(tabRbs);
+                tabDiagnosticHolder.TabPages.Remove(tabDiagOth);
+                tabDiagnosticHolder.TabPages.Remove(tabDiagOth);
                 tabCbcListEntry.TabPages.Remove(tabCbcEntry);
                 tabUrinalysisListEntry.TabPages.Remove(tabUrinalysisEntry);
                 tabFecListEntry.TabPages.Remove(tabFecEntry);

@@ -250,12 +250,12 @@ namespace Konsulta.Win.Forms
                         // Such a ticked row is then dropped at 615 instead of being saved.
                         DataService.Diagnostic newDiagnostic = null;
 
-                        // Code "0" produces a Diagnostic that has no HciTransNo set and no result
-                        // rows attached. Every other code also sets HciTransNo.
+                        // Code "0" produces a Diagnostic with no result rows attached.
                         if (diagnosticId.Equals("0"))
                         {
                             newDiagnostic = new DataService.Diagnostic
                             {
+                                HciTransNo = _soap.HciTransNo,
                                 DiagnosticId = diagnosticId,
                                 OthRemarks = othRemarks,
                                 IsPhysicianRecommendation = isPhysicianRecommendation,
@@ -337,6 +337,7 @@ namespace Konsulta.Win.Forms
                                         HciTransNo = _soap.HciTransNo,
                                         ReferralFacility = referralFacility,
                                         LabDate = labDate,
+                                        Hematocrit = hematoCrit,
                                         HemoglobinG = hemoglobinG,
                                         HemoglobinMmol = hemoglobinMmol,
                                         MhcPg = mhcPg,

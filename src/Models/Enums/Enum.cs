@@ -72,7 +72,7 @@ namespace Konsulta.Win.Models.Enums
         /// Matches the Description where one exists, otherwise the member name; unlike
         /// GetEnumFromDescription it throws when nothing matches. For example "FEMALE" gives Sex.F.
         /// </summary>
-        public static T GetValueFromDescription<T>(string description) where T: Enum
+        public static T GetValueFromDescription<T>(this string description) where T: Enum
         {
             foreach (var fi in typeof(T).GetFields())
             {
@@ -98,7 +98,7 @@ namespace Konsulta.Win.Models.Enums
         /// Case-insensitive, so "d" and "D" both give DiagnosticStatus.D; a null or unknown value
         /// throws.
         /// </summary>
-        public static T ParseEnum<T>(string value)
+        public static T ParseEnum<T>(this string value)
         {
             return (T)Enum.Parse(typeof(T), value, true);
         }
