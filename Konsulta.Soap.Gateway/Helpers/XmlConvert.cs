@@ -1,12 +1,27 @@
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+
 namespace Konsulta.Soap.Gateway.Helpers
 {
-    /// <summary>
-    /// Reporting.cs:147 -- <c>var xmlData = XmlConvert.SerializeObject(_pcb);</c> (static call on a
-    /// type named XmlConvert; Reporting.cs does not import System.Xml, so there is no clash with
-    /// System.Xml.XmlConvert there). The result is passed on as ValidateReport's first argument.
-    /// </summary>
     public static class XmlConvert
     {
-        public static string SerializeObject(object value) => throw null;
+        /// <summary>
+        /// The object as an XML string, without declaration (the string is embedded in the request).
+        /// </summary>
+        public static string SerializeObject(object value)
+        {
+            var serializer = new XmlSerializer(value.GetType());
+            var settings = new XmlWriterSettings { OmitXmlDeclaration = true, Indent = true };
+            using (var text = new StringWriter())
+            {
+                using (var writer = XmlWriter.Create(text, settings))
+                {
+                    serializer.Serialize(writer, value);
+                }
+
+                return text.ToString();
+            }
+        }
     }
 }

@@ -1,24 +1,10 @@
+using System.Xml.Serialization;
+
 namespace Konsulta.Soap.Gateway.Models
 {
-    // Nesting (Reporting.cs):
-    // Pcb
-    //  |- Enlistments.Enlistment[]                   (CollectEnlistment)
-    //  |- Profiling.Profile[]                        (CollectProfiling) -> Profile holds MedHists.MedHist[],
-    //  |     MhSpecifics.MhSpecific[], SurgHists.SurgHist[], FamHists.FamHist[], FhSpecifics.FhSpecific[],
-    //  |     SocHist, Immunizations.Immunization[], MensHist, PregHist, PePert, PeMiscs.PeMisc[],
-    //  |     PeSpecific, BloodType, PeGenSurvey, Ncdqans
-    //  |- Soaps.Soap[]                               (CollectSoap) -> Soap holds Subjective, PePert,
-    //  |     PeMiscs.PeMisc[], PeSpecific, Icds.Icd[], Diagnostics.Diagnostic[],
-    //  |     Managements.Management[], Advice
-    //  |- DiagnosticExamResults.DiagnosticExamResult[] (CollectDiagnosticExamResult) -> holds
-    //  |     Cbc (type Cbcs).Cbc[], Urinalysiss.Urinalysis[], LipidProfiles.LipidProfile[], Fbss.Fbs[],
-    //  |     Ecgs.Ecg[], Fecalysiss.Fecalysis[], Ogtts.Ogtt[], Fobts.Fobt[], Creatinines.Creatinine[],
-    //  |     HbA1cs.HbA1c[]
-    //  |- Medicines.Medicine[]                       (CollectMedicines)
-    // Each wrapper class has exactly one member: an array named after the element type.
-    // Every class needs a public parameterless constructor (object initializers / `new X()`).
+    // The report sent for validation (root Pcb). Repeated records are arrays whose items are
+    // written directly inside their wrapper element.
 
-    /// <summary>Used at Reporting.cs:68-147 (root of the report graph).</summary>
     public class Pcb
     {
         public string UserName { get; set; }
@@ -37,13 +23,12 @@ namespace Konsulta.Soap.Gateway.Models
         public Medicines Medicines { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:160-162.</summary>
     public class Enlistments
     {
+        [XmlElement]
         public Enlistment[] Enlistment { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:166-195.</summary>
     public class Enlistment
     {
         public string HciCaseNo { get; set; }
@@ -75,13 +60,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:206-207.</summary>
     public class Profiling
     {
+        [XmlElement]
         public Profile[] Profile { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:211-226 plus the history sections set by Collect* (237-638).</summary>
     public class Profile
     {
         public string HciTransNo { get; set; }
@@ -114,13 +98,12 @@ namespace Konsulta.Soap.Gateway.Models
         public Ncdqans Ncdqans { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:237,241.</summary>
     public class MedHists
     {
+        [XmlElement]
         public MedHist[] MedHist { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:246-251.</summary>
     public class MedHist
     {
         public string MdiseaseCode { get; set; }
@@ -128,13 +111,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:238,242.</summary>
     public class MhSpecifics
     {
+        [XmlElement]
         public MhSpecific[] MhSpecific { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:253-259.</summary>
     public class MhSpecific
     {
         public string MdiseaseCode { get; set; }
@@ -143,13 +125,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:272-297.</summary>
     public class SurgHists
     {
+        [XmlElement]
         public SurgHist[] SurgHist { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:281-305.</summary>
     public class SurgHist
     {
         public string SurgDesc { get; set; }
@@ -158,13 +139,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:317,319.</summary>
     public class FamHists
     {
+        [XmlElement]
         public FamHist[] FamHist { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:324-329.</summary>
     public class FamHist
     {
         public string MdiseaseCode { get; set; }
@@ -172,13 +152,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:318,320.</summary>
     public class FhSpecifics
     {
+        [XmlElement]
         public FhSpecific[] FhSpecific { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:331-337.</summary>
     public class FhSpecific
     {
         public string MdiseaseCode { get; set; }
@@ -187,7 +166,6 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:351-361.</summary>
     public class SocHist
     {
         public string IsSmoker { get; set; }
@@ -200,13 +178,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:371-397.</summary>
     public class Immunizations
     {
+        [XmlElement]
         public Immunization[] Immunization { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:378-408.</summary>
     public class Immunization
     {
         public string ChildImmcode { get; set; }
@@ -218,7 +195,6 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:422-456.</summary>
     public class MensHist
     {
         public string MenarchePeriod { get; set; }
@@ -235,7 +211,6 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:469-504.</summary>
     public class PregHist
     {
         public string PregCnt { get; set; }
@@ -252,7 +227,6 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:517-539 (profile) and 732-754 (soap).</summary>
     public class PePert
     {
         public string Systolic { get; set; }
@@ -277,13 +251,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:547,600 and 763,809.</summary>
     public class PeMiscs
     {
+        [XmlElement]
         public PeMisc[] PeMisc { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:556-569.</summary>
     public class PeMisc
     {
         public string SkinId { get; set; }
@@ -298,7 +271,6 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:550-597.</summary>
     public class PeSpecific
     {
         public string SkinRem { get; set; }
@@ -313,7 +285,6 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:609-614.</summary>
     public class BloodType
     {
         public string BType { get; set; }
@@ -321,7 +292,6 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:624-630.</summary>
     public class PeGenSurvey
     {
         public string GenSurveyId { get; set; }
@@ -330,7 +300,6 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:638-675 (note Qid5_Ynx, Qid17_Abcde).</summary>
     public class Ncdqans
     {
         public string Qid1_Yn { get; set; }
@@ -370,13 +339,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:687-688.</summary>
     public class Soaps
     {
+        [XmlElement]
         public Soap[] Soap { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:689-704 plus sections set at 714-885.</summary>
     public class Soap
     {
         public string HciTransNo { get; set; }
@@ -402,7 +370,6 @@ namespace Konsulta.Soap.Gateway.Models
         public Advice Advice { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:714-722.</summary>
     public class Subjective
     {
         public string IllnessHistory { get; set; }
@@ -413,13 +380,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:829-830.</summary>
     public class Icds
     {
+        [XmlElement]
         public Icd[] Icd { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:822-827.</summary>
     public class Icd
     {
         public string IcdCode { get; set; }
@@ -427,13 +393,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:852-853.</summary>
     public class Diagnostics
     {
+        [XmlElement]
         public Diagnostic[] Diagnostic { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:842-850.</summary>
     public class Diagnostic
     {
         public string DiagnosticId { get; set; }
@@ -444,13 +409,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:873-874.</summary>
     public class Managements
     {
+        [XmlElement]
         public Management[] Management { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:865-871.</summary>
     public class Management
     {
         public string ManagementId { get; set; }
@@ -459,7 +423,6 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:885-890.</summary>
     public class Advice
     {
         public string Remarks { get; set; }
@@ -467,13 +430,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:901-905.</summary>
     public class DiagnosticExamResults
     {
+        [XmlElement]
         public DiagnosticExamResult[] DiagnosticExamResult { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:907-915 plus lab sections set at 959-1227. NB: the CBC member is named Cbc (type Cbcs), unlike the plural names of the other sections.</summary>
     public class DiagnosticExamResult
     {
         public string HciCaseNo { get; set; }
@@ -494,13 +456,12 @@ namespace Konsulta.Soap.Gateway.Models
         public HbA1cs HbA1cs { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:959-960.</summary>
     public class Cbcs
     {
+        [XmlElement]
         public Cbc[] Cbc { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:929-957.</summary>
     public class Cbc
     {
         public string ReferralFacility { get; set; }
@@ -531,13 +492,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1006-1007.</summary>
     public class Urinalysiss
     {
+        [XmlElement]
         public Urinalysis[] Urinalysis { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:972-1004.</summary>
     public class Urinalysis
     {
         public string ReferralFacility { get; set; }
@@ -572,13 +532,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1035-1036.</summary>
     public class LipidProfiles
     {
+        [XmlElement]
         public LipidProfile[] LipidProfile { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1019-1033.</summary>
     public class LipidProfile
     {
         public string ReferralFacility { get; set; }
@@ -595,13 +554,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1062-1063.</summary>
     public class Fbss
     {
+        [XmlElement]
         public Fbs[] Fbs { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1049-1060.</summary>
     public class Fbs
     {
         public string ReferralFacility { get; set; }
@@ -615,13 +573,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1089-1090.</summary>
     public class Ecgs
     {
+        [XmlElement]
         public Ecg[] Ecg { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1075-1086.</summary>
     public class Ecg
     {
         public string ReferralFacility { get; set; }
@@ -635,13 +592,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1122-1123.</summary>
     public class Fecalysiss
     {
+        [XmlElement]
         public Fecalysis[] Fecalysis { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1103-1120.</summary>
     public class Fecalysis
     {
         public string ReferralFacility { get; set; }
@@ -661,13 +617,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1152-1153.</summary>
     public class Ogtts
     {
+        [XmlElement]
         public Ogtt[] Ogtt { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1135-1150.</summary>
     public class Ogtt
     {
         public string ReferralFacility { get; set; }
@@ -685,13 +640,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1177-1178.</summary>
     public class Fobts
     {
+        [XmlElement]
         public Fobt[] Fobt { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1165-1175.</summary>
     public class Fobt
     {
         public string ReferralFacility { get; set; }
@@ -704,13 +658,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1202-1203.</summary>
     public class Creatinines
     {
+        [XmlElement]
         public Creatinine[] Creatinine { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1190-1200.</summary>
     public class Creatinine
     {
         public string ReferralFacility { get; set; }
@@ -723,13 +676,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1227-1228.</summary>
     public class HbA1cs
     {
+        [XmlElement]
         public HbA1c[] HbA1c { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1215-1225.</summary>
     public class HbA1c
     {
         public string ReferralFacility { get; set; }
@@ -742,13 +694,12 @@ namespace Konsulta.Soap.Gateway.Models
         public string DeficiencyRemarks { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1236,1241.</summary>
     public class Medicines
     {
+        [XmlElement]
         public Medicine[] Medicine { get; set; }
     }
 
-    /// <summary>Used at Reporting.cs:1245-1273.</summary>
     public class Medicine
     {
         public string HciCaseNo { get; set; }

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Konsulta.Win.Helpers;
 using Konsulta.Win.Services;
+using Konsulta.Win.ViewModels;
 
 namespace Konsulta.Win.Forms
 {
@@ -17,6 +18,7 @@ namespace Konsulta.Win.Forms
         private Label lblCaseNo;
         private TextBox txtCaseNo;
         private Button btnProfiling;
+        private Button btnReport;
 
         public Main(ServiceFactory serviceFactory)
         {
@@ -29,6 +31,7 @@ namespace Konsulta.Win.Forms
             this.lblCaseNo = new Label();
             this.txtCaseNo = new TextBox();
             this.btnProfiling = new Button();
+            this.btnReport = new Button();
             this.SuspendLayout();
             this.lblCaseNo.AutoSize = true;
             this.lblCaseNo.Location = new Point(20, 24);
@@ -47,10 +50,20 @@ namespace Konsulta.Win.Forms
             this.btnProfiling.BackColor = ModUtils.ButtonPrimary;
             this.btnProfiling.ForeColor = Color.White;
             this.btnProfiling.Click += new EventHandler(this.BtnProfiling_Click);
-            this.ClientSize = new Size(350, 140);
+            this.btnReport.Location = new Point(100, 95);
+            this.btnReport.Name = "btnReport";
+            this.btnReport.Size = new Size(220, 30);
+            this.btnReport.TabIndex = 2;
+            this.btnReport.Text = "Generate report";
+            this.btnReport.FlatStyle = FlatStyle.Flat;
+            this.btnReport.BackColor = ModUtils.ButtonPrimary;
+            this.btnReport.ForeColor = Color.White;
+            this.btnReport.Click += new EventHandler(this.BtnReport_Click);
+            this.ClientSize = new Size(350, 180);
             this.Controls.Add(this.lblCaseNo);
             this.Controls.Add(this.txtCaseNo);
             this.Controls.Add(this.btnProfiling);
+            this.Controls.Add(this.btnReport);
             this.Name = "Main";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Konsulta";
@@ -60,6 +73,36 @@ namespace Konsulta.Win.Forms
 
         private void BtnProfiling_Click(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>
+        /// Builds and sends the typed case's report; an empty or unknown case number only gets a
+        /// message, since Reporting needs the case's enlistment.
+        /// </summary>
+        private void BtnReport_Click(object sender, EventArgs e)
+        {
+            var caseNo = txtCaseNo.Text.Trim();
+            if (caseNo.Length == 0)
+            {
+                MessageBox.Show("Enter a case number.", "Generate report", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            try
+            {
+                if (_serviceFactory.KonsultaDataService.GetEnlistment(caseNo) == null)
+                {
+                    MessageBox.Show($"No enlistment has case number {caseNo}.", "Generate report", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+
+                new Reporting(_serviceFactory) { HciCaseNo = caseNo }.GenerateReport();
+                MessageBox.Show($"The report for case {caseNo} was sent.", "Generate report", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Generate report", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }

@@ -253,7 +253,7 @@ namespace Konsulta.Win.ViewModels
                 _pcb.Profiling.Profile[index].MhSpecifics.MhSpecific[count] = new MhSpecific()
                 {
                     MdiseaseCode = medical.DiseaseCode,
-                    SpecificDesc = medical.Disease.Description,
+                    SpecificDesc = medical.SpecificDescription,
                     ReportStatus = medical.ReportStatus,
                     DeficiencyRemarks = medical.DeficiencyRemarks
                 };
@@ -331,7 +331,7 @@ namespace Konsulta.Win.ViewModels
                 _pcb.Profiling.Profile[index].FhSpecifics.FhSpecific[count] = new FhSpecific()
                 {
                     MdiseaseCode = history.DiseaseCode,
-                    SpecificDesc = history.Disease.Description,
+                    SpecificDesc = history.SpecificDescription,
                     ReportStatus = history.ReportStatus,
                     DeficiencyRemarks = history.DeficiencyRemarks
                 };
@@ -527,7 +527,7 @@ namespace Konsulta.Win.ViewModels
                 ZScore = exams?.ZScore.ToString(),
                 LeftVision = exams?.LeftVision.ToString(),
                 RightVision = exams?.RightVision.ToString(),
-                Length = exams?.LeftVision.ToString(),
+                Length = exams?.Length.ToString(),
                 HeadCirc = exams != null ? exams.HeadCirc.ToString() : null,
                 SkinfoldThickness = exams != null ? exams.SkinfoldThickness.ToString() : null,
                 Waist = exams != null ? exams.Waist.ToString() : null,
@@ -742,7 +742,7 @@ namespace Konsulta.Win.ViewModels
                 ZScore = exams?.ZScore.ToString(),
                 LeftVision = exams?.LeftVision.ToString(),
                 RightVision = exams?.RightVision.ToString(),
-                Length = exams?.LeftVision.ToString(),
+                Length = exams?.Length.ToString(),
                 HeadCirc = exams != null ? exams.HeadCirc.ToString() : null,
                 SkinfoldThickness = exams != null ? exams.SkinfoldThickness.ToString() : null,
                 Waist = exams != null ? exams.Waist.ToString() : null,
