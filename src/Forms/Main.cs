@@ -8,7 +8,8 @@ using Konsulta.Win.ViewModels;
 namespace Konsulta.Win.Forms
 {
     /// <summary>
-    /// Main window: a case number (HciCaseNo of an enlistment) opens that case's profiling form.
+    /// Main window: a case number (HciCaseNo of an enlistment) opens that case's profiling form or
+    /// sends that case's report.
     /// The ServiceFactory given here is the one whose gateway holds the credentials, so it is the
     /// one handed on.
     /// </summary>
@@ -71,33 +72,42 @@ namespace Konsulta.Win.Forms
             this.PerformLayout();
         }
 
+        /// <summary>
+        /// The typed case's enlistment; an empty or unknown case number gets a message and null.
+        /// </summary>
+        private DataService.Enlistment FindEnlistment(string caption)
+        {
+            var caseNo = txtCaseNo.Text.Trim();
+            var enlistment = caseNo.Length == 0 ? null : _serviceFactory.KonsultaDataService.GetEnlistment(caseNo);
+            if (enlistment == null)
+                MessageBox.Show(caseNo.Length == 0 ? "Enter a case number." : $"No enlistment has case number {caseNo}.", caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return enlistment;
+        }
+
         private void BtnProfiling_Click(object sender, EventArgs e)
         {
+            var enlistment = FindEnlistment("Profiling");
+            if (enlistment == null) return;
+
+            using (var profiling = new Profiling(_serviceFactory))
+            {
+                profiling.Enlistment = enlistment;
+                profiling.ShowDialog();
+            }
         }
 
         /// <summary>
-        /// Builds and sends the typed case's report; an empty or unknown case number only gets a
-        /// message, since Reporting needs the case's enlistment.
+        /// Builds and sends the typed case's report, then says whether it was sent.
         /// </summary>
         private void BtnReport_Click(object sender, EventArgs e)
         {
-            var caseNo = txtCaseNo.Text.Trim();
-            if (caseNo.Length == 0)
-            {
-                MessageBox.Show("Enter a case number.", "Generate report", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
+            var enlistment = FindEnlistment("Generate report");
+            if (enlistment == null) return;
 
             try
             {
-                if (_serviceFactory.KonsultaDataService.GetEnlistment(caseNo) == null)
-                {
-                    MessageBox.Show($"No enlistment has case number {caseNo}.", "Generate report", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return;
-                }
-
-                new Reporting(_serviceFactory) { HciCaseNo = caseNo }.GenerateReport();
-                MessageBox.Show($"The report for case {caseNo} was sent.", "Generate report", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                new Reporting(_serviceFactory) { HciCaseNo = enlistment.HciCaseNo }.GenerateReport();
+                MessageBox.Show($"The report for case {enlistment.HciCaseNo} was sent.", "Generate report", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
             {

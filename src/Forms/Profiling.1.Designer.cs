@@ -2746,6 +2746,22 @@ namespace Konsulta.Win.Forms
             this.InitializeComponentPart5();
             this.InitializeComponentPart6();
             this.InitializeComponentPart7();
+            this.FormatEnumItemsByDescription(this);
+        }
+
+        /// <summary>
+        /// Combo boxes filled with enum values show each value's Description and give it back as
+        /// Text. The runtime's own formatting does this through EnumDescriptionConverter, but not
+        /// every runtime (Mono) consults a type converter, while every one raises Format.
+        /// </summary>
+        private void FormatEnumItemsByDescription(System.Windows.Forms.Control parent)
+        {
+            foreach (System.Windows.Forms.Control control in parent.Controls)
+            {
+                if (control is System.Windows.Forms.ComboBox comboBox)
+                    comboBox.Format += (sender, e) => { if (e.ListItem is System.Enum) e.Value = System.ComponentModel.TypeDescriptor.GetConverter(e.ListItem).ConvertToString(e.ListItem); };
+                this.FormatEnumItemsByDescription(control);
+            }
         }
 
         private System.Windows.Forms.Label lblTitle;
