@@ -75,6 +75,7 @@ namespace Konsulta.Win.Forms
         {
             gridMedicineLibrary.DataSource = _serviceFactory.KonsultaDataService.GetMedicineLibrary()
                 .Select(o => new { o.Code, o.Description }).ToList();
+            gridMedicineLibrary.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
         }
 
         private void GridMedicineLibrary_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
