@@ -44,8 +44,8 @@ namespace Konsulta.Win.Forms
                     // The stored enum names are converted to their descriptions because the combo
                     // boxes list descriptions. SaveDiagnostic maps them back at 230 and the lines
                     // after it.
-                    var isPhysicianRecommendation = EnumUtils.GetEnumDescription(EnumUtils.ParseEnum<YesNoNone>(diag.IsPhysicianRecommendation));
-                    var patRemarks = EnumUtils.GetEnumDescription(EnumUtils.ParseEnum<PatRemarks>(diag.PatientRemarks));
+                    var isPhysicianRecommendation = string.IsNullOrEmpty(diag.IsPhysicianRecommendation) ? string.Empty : EnumUtils.GetEnumDescription(EnumUtils.ParseEnum<YesNoNone>(diag.IsPhysicianRecommendation));
+                    var patRemarks = string.IsNullOrEmpty(diag.PatientRemarks) ? string.Empty : EnumUtils.GetEnumDescription(EnumUtils.ParseEnum<PatRemarks>(diag.PatientRemarks));
 
                     //CBC
                     if (diag.DiagnosticId == "1")
