@@ -2746,21 +2746,24 @@ namespace Konsulta.Win.Forms
             this.InitializeComponentPart5();
             this.InitializeComponentPart6();
             this.InitializeComponentPart7();
-            this.FormatEnumItemsByDescription(this);
+            this.FormatForRuntime(this);
         }
 
         /// <summary>
         /// Combo boxes filled with enum values show each value's Description and give it back as
-        /// Text. The runtime's own formatting does this through EnumDescriptionConverter, but not
-        /// every runtime (Mono) consults a type converter, while every one raises Format.
+        /// Text, and no grid column is sized narrower than a check box. The runtime's own
+        /// formatting and sizing do this through EnumDescriptionConverter and the cells' contents,
+        /// but not every runtime (Mono) does, while every one raises Format and keeps MinimumWidth.
         /// </summary>
-        private void FormatEnumItemsByDescription(System.Windows.Forms.Control parent)
+        private void FormatForRuntime(System.Windows.Forms.Control parent)
         {
             foreach (System.Windows.Forms.Control control in parent.Controls)
             {
                 if (control is System.Windows.Forms.ComboBox comboBox)
                     comboBox.Format += (sender, e) => { if (e.ListItem is System.Enum) e.Value = System.ComponentModel.TypeDescriptor.GetConverter(e.ListItem).ConvertToString(e.ListItem); };
-                this.FormatEnumItemsByDescription(control);
+                if (control is System.Windows.Forms.DataGridView grid)
+                    grid.ColumnAdded += (sender, e) => e.Column.MinimumWidth = 20;
+                this.FormatForRuntime(control);
             }
         }
 
