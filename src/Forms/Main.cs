@@ -97,12 +97,18 @@ namespace Konsulta.Win.Forms
         }
 
         /// <summary>
-        /// Builds and sends the typed case's report, then says whether it was sent.
+        /// Builds and sends the typed case's report, then says whether it was sent. A case not yet
+        /// saved in the Profiling form gets a message and is not sent.
         /// </summary>
         private void BtnReport_Click(object sender, EventArgs e)
         {
             var enlistment = FindEnlistment("Generate report");
             if (enlistment == null) return;
+            if (_serviceFactory.KonsultaDataService.GetProfile(enlistment.HciCaseNo) == null || _serviceFactory.KonsultaDataService.GetSoap(enlistment.HciCaseNo) == null)
+            {
+                MessageBox.Show($"Case {enlistment.HciCaseNo} has no saved profiling yet; save it in the Profiling form first.", "Generate report", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
 
             try
             {

@@ -342,22 +342,22 @@ namespace Konsulta.Win.ViewModels
         }
 
         /// <summary>
-        /// Single social history record. It is read without a null check, so a record must exist
-        /// for the profile transaction.
+        /// When there is no social history record, every field becomes null through ?. and no
+        /// placeholder is used.
         /// </summary>
         private void CollectSocHist(int index)
         {
             var histories = _serviceFactory.KonsultaDataService.GetSocialHistory(_profileTransNo);
             _pcb.Profiling.Profile[index].SocHist = new SocHist()
             {
-                IsSmoker = histories.IsSmoker,
-                NoCigpk = histories.NoCigPk.ToString(),
-                IsAdrinker = histories.IsDrinker,
-                NoBottles = histories.NoBottles.ToString(),
-                IllDrugUser = histories.IllDrugUser,
-                IsSexuallyActive = histories.IsSexuallyActive,
-                ReportStatus = histories.ReportStatus,
-                DeficiencyRemarks = histories.DeficiencyRemarks
+                IsSmoker = histories?.IsSmoker,
+                NoCigpk = histories?.NoCigPk.ToString(),
+                IsAdrinker = histories?.IsDrinker,
+                NoBottles = histories?.NoBottles.ToString(),
+                IllDrugUser = histories?.IllDrugUser,
+                IsSexuallyActive = histories?.IsSexuallyActive,
+                ReportStatus = histories?.ReportStatus,
+                DeficiencyRemarks = histories?.DeficiencyRemarks
             };
         }
 

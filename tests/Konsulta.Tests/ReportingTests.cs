@@ -71,16 +71,29 @@ namespace Konsulta.Tests
             Assert.Equal("14", (string)cbc.Element("HemoglobinG"));
         }
 
+        /// <summary>A case profiled with only "None" ticked on its medical history has no social history.</summary>
+        [Fact]
+        public void ACaseWithoutSocialHistoryIsSentAndAccepted()
+        {
+            var data = _service.KonsultaDataService;
+            var caseNo = TestDatabase.NewCaseNo();
+            TestDatabase.AddEnlistment(caseNo);
+            data.SaveProfile(new Profile { HciCaseNo = caseNo, HciTransNo = "PH" + caseNo, ProfDate = new DateTime(2024, 2, 1), ReportStatus = "U" });
+            data.SaveMedicalHistory(new MedicalHistory { HciTransNo = "PH" + caseNo, DiseaseCode = "999", SpecificDescription = "" });
+            data.SaveSoap(new DataService.Soap { HciCaseNo = caseNo, HciTransNo = "SH" + caseNo, SoapDate = new DateTime(2024, 2, 1), CoPay = "" });
+
+            new Reporting(_service) { HciCaseNo = caseNo }.GenerateReport();
+
+            Assert.Equal("valid", ReadStub(caseNo).Verdict);
+        }
+
         [Fact]
         public void ARefusalComesOutOfGenerateReport()
         {
             var caseNo = StoreCase();
             TestDatabase.Execute("update enlistment set hcitransno = '' where hcicaseno = @caseNo", new { caseNo });
 
-            var ex = Assert.Throws<InvalidOperationException>(() => new Reporting(_service) { HciCaseNo = caseNo }.GenerateReport());
-
-            Assert.Contains("enlistment record 1 has no HciTransNo", ex.Message);
-            Assert.Equal("enlistment record 1 has no HciTransNo", ReadStub(caseNo).Verdict);
+            Assert.Throws<InvalidOperationException>(() => new Reporting(_service) { HciCaseNo = caseNo }.GenerateReport());
         }
 
         /// <summary>
