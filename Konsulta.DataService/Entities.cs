@@ -87,7 +87,6 @@ namespace Konsulta.DataService
         public string SpecificDescription { get; set; }
         public string ReportStatus { get; set; }
         public string DeficiencyRemarks { get; set; }
-        public Disease Disease { get; set; }
     }
 
     public class FamilyHistory
@@ -97,7 +96,6 @@ namespace Konsulta.DataService
         public string SpecificDescription { get; set; }
         public string ReportStatus { get; set; }
         public string DeficiencyRemarks { get; set; }
-        public Disease Disease { get; set; }
     }
 
     public class SocialHistory

@@ -1,15 +1,13 @@
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using Dapper;
+using Npgsql;
+using Konsulta.DataService.Interfaces;
+
 namespace Konsulta.DataService.Implementations
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Configuration;
-    using System.Data;
-    using System.Linq;
-    using Dapper;
-    using Npgsql;
-    using Konsulta.DataService;
-    using Konsulta.DataService.Interfaces;
-
     /// <summary>
     /// The data service on PostgreSQL (schema.sql): each entity lives in the table of its class name
     /// in lower case, with a serial "id" and a column per scalar property. A new connection is opened
@@ -20,8 +18,6 @@ namespace Konsulta.DataService.Implementations
         private const string TransNo = "hcitransno";
         private const string CaseNo = "hcicaseno";
 
-        public KonsultaDataService() { }
-
         public Enlistment GetEnlistment(string hciCaseNo) => Single<Enlistment>(CaseNo, hciCaseNo);
         public Profile GetProfile(string hciCaseNo) => Single<Profile>(CaseNo, hciCaseNo);
         public int SaveProfile(Profile profile) => Insert(new[] { profile });
@@ -30,13 +26,11 @@ namespace Konsulta.DataService.Implementations
         public int SaveSoap(Soap soap) => Insert(new[] { soap });
         public int SoapSeries() => Count<Soap>();
 
-        public IList<MedicalHistory> GetMedicalHistory(string hciTransNo) =>
-            WithDisease<MedicalHistory>(hciTransNo, (h, d) => { h.Disease = d; return h; });
+        public IList<MedicalHistory> GetMedicalHistory(string hciTransNo) => List<MedicalHistory>(TransNo, hciTransNo);
         public int DeleteMedicalHistory(string hciTransNo) => Delete<MedicalHistory>(TransNo, hciTransNo);
         public int SaveMedicalHistory(MedicalHistory medicalHistory) => Insert(new[] { medicalHistory });
         public IList<Disease> GetDiseases() => Library<Disease>();
-        public IList<FamilyHistory> GetFamilyHistory(string hciTransNo) =>
-            WithDisease<FamilyHistory>(hciTransNo, (h, d) => { h.Disease = d; return h; });
+        public IList<FamilyHistory> GetFamilyHistory(string hciTransNo) => List<FamilyHistory>(TransNo, hciTransNo);
         public int DeleteFamilyHistory(string hciTransNo) => Delete<FamilyHistory>(TransNo, hciTransNo);
         public int SaveFamilyHistory(IList<FamilyHistory> familyHistories) => Insert(familyHistories);
         public SocialHistory GetSocialHistory(string hciTransNo) => Single<SocialHistory>(TransNo, hciTransNo);
@@ -226,15 +220,6 @@ namespace Konsulta.DataService.Implementations
         {
             using (var db = Open())
                 return db.Query<T>($"select * from {Table<T>()} order by id").ToList();
-        }
-
-        private static IList<T> WithDisease<T>(string hciTransNo, Func<T, Disease, T> map)
-        {
-            using (var db = Open())
-                return db.Query(
-                    $"select h.*, d.code, d.description from {Table<T>()} h left join disease d on d.code = h.diseasecode " +
-                    "where h.hcitransno = @value order by h.id",
-                    map, new { value = hciTransNo }, splitOn: "code").ToList();
         }
 
         private static int Count<T>()

@@ -1,11 +1,12 @@
+using System.Collections.Generic;
+
 namespace Konsulta.DataService.Interfaces
 {
-    using System.Collections.Generic;
-    using Konsulta.DataService;
-
     /// <summary>
     /// Reads and writes the program's records. Get… returns the rows of the key it is given (null for a
-    /// single record that is not there), Save… inserts, Delete… removes every row of the key.
+    /// single record that is not there), Save… inserts (SaveSocialHistory, SavePhysicalExam,
+    /// SaveGeneralSurvey and SaveSubjective update the row of a non-zero Id instead), Delete… removes
+    /// every row of the key.
     /// </summary>
     public interface IKonsultaDataService
     {

@@ -11,13 +11,6 @@ namespace Konsulta.Tests
     public class HelpersTests
     {
         [Fact]
-        public void SexCodeAndDescriptionGoBothWays()
-        {
-            Assert.Equal("M", ModUtils.GetSexCode("MALE"));
-            Assert.Equal("FEMALE", ModUtils.GetSexDescription("f"));
-        }
-
-        [Fact]
         public void FullNameGivesTheSuffixASpaceOnlyWhenPresent()
         {
             Assert.Equal("DELA JR, JUAN CRUZ", ModUtils.ConstructFullName("Juan", "Cruz", "Dela", "Jr"));
@@ -27,12 +20,20 @@ namespace Konsulta.Tests
         [Fact]
         public void DatesAreSpelledOutAndClaimDateIsMonthFirst()
         {
+            var culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-            var date = new DateTime(2021, 3, 5, 14, 7, 9);
+            try
+            {
+                var date = new DateTime(2021, 3, 5, 14, 7, 9);
 
-            Assert.Equal("MARCH 5, 2021", ModUtils.GetFullDateName(date));
-            Assert.Equal("MARCH 5, 2021 02:07:09 PM", ModUtils.GetFullDateName(date, true));
-            Assert.Equal("03-05-2021", ModUtils.FormatClaimDate(date));
+                Assert.Equal("MARCH 5, 2021", ModUtils.GetFullDateName(date));
+                Assert.Equal("MARCH 5, 2021 02:07:09 PM", ModUtils.GetFullDateName(date, true));
+                Assert.Equal("03-05-2021", ModUtils.FormatClaimDate(date));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -40,9 +40,7 @@ namespace Konsulta.Tests
                 {
                     try
                     {
-                        // Mono's message box keeps its text in msgbox_text.
-                        var text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog);
-                        if (_answerDialog == null) throw new InvalidOperationException(text as string ?? dialog.Text);
+                        if (_answerDialog == null) throw new InvalidOperationException(DialogText(dialog));
                         _answerDialog(dialog);
                     }
                     catch (Exception ex)
@@ -58,6 +56,34 @@ namespace Konsulta.Tests
         public void Dispose()
         {
             _dialogWatch.Dispose();
+        }
+
+        /// <summary>
+        /// The main window answers an unknown case number, and a case not yet profiled when its
+        /// report is asked for, with a message; a known case opens its profiling form.
+        /// </summary>
+        [Fact]
+        public void MainWindowOpensTheProfilingFormOfAKnownCaseOnly()
+        {
+            var caseNo = NewCase();
+            var unknown = TestDatabase.NewCaseNo();
+            var answers = new List<string>();
+            _answerDialog = dialog =>
+            {
+                answers.Add(dialog is Profiling ? Text((Profiling)dialog, "txtCaseNo") : DialogText(dialog));
+                dialog.Close();
+            };
+            using (var main = new Main(_service))
+            {
+                main.Show();
+                Get<TextBox>(main, "txtCaseNo").Text = unknown;
+                Click(main, "btnProfiling");
+                Get<TextBox>(main, "txtCaseNo").Text = caseNo;
+                Click(main, "btnReport");
+                Click(main, "btnProfiling");
+            }
+
+            Assert.Equal(new[] { $"No enlistment has case number {unknown}.", $"Case {caseNo} has no saved profiling yet; save it in the Profiling form first.", caseNo }, answers);
         }
 
         [Fact]
@@ -303,13 +329,17 @@ namespace Konsulta.Tests
             return form;
         }
 
-        private static T Get<T>(Profiling form, string field) =>
-            (T)typeof(Profiling).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        private static T Get<T>(Form form, string field) =>
+            (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         private static string Text(Profiling form, string field) => Get<Control>(form, field).Text;
 
+        /// <summary>A message box's text (Mono's keeps it in msgbox_text), or another dialog's title.</summary>
+        private static string DialogText(Form dialog) =>
+            dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog) as string ?? dialog.Text;
+
         /// <summary>Clicks the button, with the focus moved onto it first as a mouse click would.</summary>
-        private static void Click(Profiling form, string button)
+        private static void Click(Form form, string button)
         {
             var control = Get<Button>(form, button);
             control.Focus();
