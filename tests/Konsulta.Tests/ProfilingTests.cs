@@ -14,8 +14,9 @@ using Xunit;
 namespace Konsulta.Tests
 {
     /// <summary>
-    /// The profiling form as the main window opens it (shown here without blocking), driven
-    /// through its buttons and controls; what it saved is read back through the data service.
+    /// The main window, and the profiling form as the main window opens it (shown here without
+    /// blocking), driven through their buttons and controls; what the form saved is read back
+    /// through the data service.
     /// A message box or a dialog the test does not answer is closed and fails the test.
     /// </summary>
     public class ProfilingTests : IDisposable
