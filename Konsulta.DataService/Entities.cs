@@ -171,10 +171,10 @@ namespace Konsulta.DataService
         public int Diastolic { get; set; }
         public int Hr { get; set; }
         public int Rr { get; set; }
-        public int Temp { get; set; }
-        public int Height { get; set; }
-        public int Weight { get; set; }
-        public int BMI { get; set; }
+        public double Temp { get; set; }
+        public double Height { get; set; }
+        public double Weight { get; set; }
+        public double BMI { get; set; }
         public string ZScore { get; set; }
         public string LeftVision { get; set; }
         public string RightVision { get; set; }
@@ -344,13 +344,13 @@ namespace Konsulta.DataService
         public string HciTransNo { get; set; }
         public string ReferralFacility { get; set; }
         public DateTime LabDate { get; set; }
-        public int Gravity { get; set; }
+        public double Gravity { get; set; }
         public string Appearance { get; set; }
         public string Color { get; set; }
         public string Glucose { get; set; }
         public string Proteins { get; set; }
         public string Ketones { get; set; }
-        public int Ph { get; set; }
+        public double Ph { get; set; }
         public int RbCells { get; set; }
         public int WbCells { get; set; }
         public int Bacteria { get; set; }

@@ -561,10 +561,10 @@ namespace Konsulta.Win.Forms
                     rowData["PrescribingPhysician"] = prescPhysician;
 
                     rowData["IsDispensed"] = isDispensed;
-                    rowData["DateDispensed"] = dateDispensed;
+                    rowData["DateDispensed"] = dateDispensed.ToString("yyyy-MM-dd");
                     rowData["DispensingPersonnel"] = dispensingPersonnel;
                     rowData["IsApplicable"] = isApplicable;
-                    rowData["DateAdded"] = dateAdded;
+                    rowData["DateAdded"] = dateAdded.ToString("yyyy-MM-dd");
                 }
             }
 
@@ -587,13 +587,13 @@ namespace Konsulta.Win.Forms
 
             try
             {
-                // Saving replaces rather than merges: every medicine for the case is deleted, and
-                // then the current grid rows are inserted again. An empty grid therefore leaves
-                // the case with no medicines.
-                _serviceFactory.KonsultaDataService.DeleteMedicine(_enlistment.HciCaseNo);
+                // Saving replaces rather than merges: the grid rows are collected, every medicine
+                // for the case is deleted, and then the rows are inserted again. An empty grid
+                // therefore leaves the case with no medicines.
                 IList<Konsulta.DataService.Medicine> medicines = null;
 
                 medicines = CollectMedicine();
+                _serviceFactory.KonsultaDataService.DeleteMedicine(_enlistment.HciCaseNo);
                 if (medicines.Count > 0)
                     _serviceFactory.KonsultaDataService.SaveMedicine(medicines);
 

@@ -199,11 +199,9 @@ namespace Konsulta.Win.Forms
 
             try
             {
-                // Saving replaces rather than merges. Every diagnostic row for this transaction is
-                // removed first, then only the rows ticked in the grid are written back at 622. An
-                // exception after this call leaves the transaction with its diagnostics deleted,
-                // because nothing here restores them.
-                _serviceFactory.KonsultaDataService.DeleteDiagnostic(_soap.HciTransNo);
+                // Saving replaces rather than merges. The rows ticked in the grid are collected
+                // first; every diagnostic row for this transaction is then removed and only the
+                // collected rows are written back at 622.
 
                 // The list starts empty. If no row is ticked, an empty list is still passed to
                 // SaveDiagnostic at 622.
@@ -298,7 +296,7 @@ namespace Konsulta.Win.Forms
                                 {
                                     var referralFacility = cbcRow.Cells["ReferralFacility"].Value.ToString();
                                     // Convert.ToDateTime throws on an empty or unparseable date.
-                                    // That aborts the whole save after 182 has already run.
+                                    // That aborts the whole save before anything is deleted.
                                     var labDate = Convert.ToDateTime(cbcRow.Cells["LabDate"].Value.ToString());
                                     // Result cells that are blank or non-numeric become 0 instead
                                     // of aborting the save, so a 0 stored here may mean "not
@@ -689,6 +687,7 @@ namespace Konsulta.Win.Forms
                 if (diagnostics != null)
                 {
                     // The parent diagnostic rows are written before any result rows.
+                    _serviceFactory.KonsultaDataService.DeleteDiagnostic(_soap.HciTransNo);
                     _serviceFactory.KonsultaDataService.SaveDiagnostic(diagnostics);
 
                     // CBC rows are deleted unconditionally and re-added only when rows were

@@ -27,10 +27,11 @@ namespace Konsulta.Win.Forms
                 // created in InitUrinalysisDataTable.
                 var referralFacility = row.Cells["ReferralFacility"].Value.ToString();
                 var labDate = Convert.ToDateTime(row.Cells["LabDate"].Value.ToString());
-                // A number cell that is blank or not a whole number is stored as 0, so a zero in
-                // the record can mean either a measured zero or no usable entry. The same rule
-                // holds for every count that follows.
-                if (!int.TryParse(row.Cells["Gravity"].Value.ToString(), out int gravity))
+                // A number cell that is blank or not a number (a whole number for the counts, a
+                // decimal for gravity and pH) is stored as 0, so a zero in the record can mean
+                // either a measured zero or no usable entry. The same rule holds for every count
+                // that follows.
+                if (!double.TryParse(row.Cells["Gravity"].Value.ToString(), out double gravity))
                 {
                     gravity = 0;
                 }
@@ -39,7 +40,7 @@ namespace Konsulta.Win.Forms
                 var glucose = row.Cells["Glucose"].Value.ToString();
                 var proteins = row.Cells["Proteins"].Value.ToString();
                 var ketones = row.Cells["Ketones"].Value.ToString();
-                if (!int.TryParse(row.Cells["Ph"].Value.ToString(), out int ph))
+                if (!double.TryParse(row.Cells["Ph"].Value.ToString(), out double ph))
                 {
                     ph = 0;
                 }
@@ -281,17 +282,20 @@ namespace Konsulta.Win.Forms
             // The grid is bound here, before any rows exist, so the columns appear even for a
             // visit with no saved results.
             SetCbcGridData();
+            cmbCbcPhysicianRecommendtation.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(YesNoNone)).Cast<YesNoNone>())
             {
                 cmbCbcPhysicianRecommendtation.Items.Add(item);
             }
             // Index 0 selects the first declared enum member as the default.
             cmbCbcPhysicianRecommendtation.SelectedIndex = 0;
+            cmbCbcPatRemarks.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(PatRemarks)).Cast<PatRemarks>())
             {
                 cmbCbcPatRemarks.Items.Add(item);
             }
             cmbCbcPatRemarks.SelectedIndex = 0;
+            cmbCbcStatus.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(DiagnosticStatus)).Cast<DiagnosticStatus>())
             {
                 cmbCbcStatus.Items.Add(item);
@@ -749,13 +753,13 @@ namespace Konsulta.Win.Forms
             _urinDataTable.Columns.Add("Id", typeof(int));
             _urinDataTable.Columns.Add("ReferralFacility", typeof(string));
             _urinDataTable.Columns.Add("LabDate", typeof(string));
-            _urinDataTable.Columns.Add("Gravity", typeof(int));
+            _urinDataTable.Columns.Add("Gravity", typeof(double));
             _urinDataTable.Columns.Add("Appearance", typeof(string));
             _urinDataTable.Columns.Add("Color", typeof(string));
             _urinDataTable.Columns.Add("Glucose", typeof(string));
             _urinDataTable.Columns.Add("Proteins", typeof(string));
             _urinDataTable.Columns.Add("Ketones", typeof(string));
-            _urinDataTable.Columns.Add("Ph", typeof(int));
+            _urinDataTable.Columns.Add("Ph", typeof(double));
             _urinDataTable.Columns.Add("RbCells", typeof(int));
             _urinDataTable.Columns.Add("WbCells", typeof(int));
             _urinDataTable.Columns.Add("Bacteria", typeof(int));
@@ -776,22 +780,25 @@ namespace Konsulta.Win.Forms
             _urinDataTable.Columns.Add("Status", typeof(string));
             _urinDataTable.Columns.Add("DiagnosticLabFee", typeof(double));
             SetUrinGridData();
+            cmbUrinalysisPhysicianRecommendtation.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(YesNoNone)).Cast<YesNoNone>())
             {
                 cmbUrinalysisPhysicianRecommendtation.Items.Add(item);
             }
             cmbUrinalysisPhysicianRecommendtation.SelectedIndex = 0;
+            cmbUrinalysisPatRemarks.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(PatRemarks)).Cast<PatRemarks>())
             {
                 cmbUrinalysisPatRemarks.Items.Add(item);
             }
             cmbUrinalysisPatRemarks.SelectedIndex = 0;
+            cmbUrinStatus.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(DiagnosticStatus)).Cast<DiagnosticStatus>())
             {
                 cmbUrinStatus.Items.Add(item);
             }
             cmbUrinStatus.SelectedIndex = 0;
-            dtCbcLabDate.Value = DateTime.Now;
+            dtUrinLabDate.Value = DateTime.Now;
         }
 
         private void SetUrinGridData()

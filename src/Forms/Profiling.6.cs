@@ -538,20 +538,19 @@ namespace Konsulta.Win.Forms
             tabUrinalysisListEntry.TabPages.Remove(tabUrinalysisEntry);
             tabUrinalysisListEntry.TabPages.Add(tabUrinalysisList);
 
-            // TryParse results are discarded on purpose. Text that is not a whole number, such as
-            // "1.020" or "", is stored as 0, never rejected.
+            // TryParse results are discarded on purpose. Text that is not a number, such as "", is
+            // stored as 0, never rejected.
             _ = int.TryParse(txtUrinItemId.Text, out int id);
             var referral = txtUrinReferral.Text;
             var labDate = dtUrinLabDate.Value;
-            // Gravity and pH are parsed as int, so decimal readings such as 6.5 do not parse and
-            // are saved as 0.
-            _ = int.TryParse(txtUrinGravity.Text, out int gravity);
+            // Gravity and pH are decimal readings, such as 1.020 and 6.5.
+            _ = double.TryParse(txtUrinGravity.Text, out double gravity);
             var appearance = txtUrinAppearance.Text;
             var color = txtUrinColor.Text;
             var glucose = txtUrinGlucose.Text;
             var proteins = txtUrinProteins.Text;
             var ketones = txtUrinKetones.Text;
-            _ = int.TryParse(txtUrinPh.Text, out int ph);
+            _ = double.TryParse(txtUrinPh.Text, out double ph);
             _ = int.TryParse(txtUrinRbcells.Text, out int rbCells);
             _ = int.TryParse(txtUrinWbCells.Text, out int wbCells);
             _ = int.TryParse(txtUrinBacteria.Text, out int bacteria);
@@ -710,24 +709,29 @@ namespace Konsulta.Win.Forms
         {
             _fecalysis = new Fecalysis(_serviceFactory);
 
-            // The items are appended without being cleared first. If this method runs again after
-            // the tab is unchecked and checked, every option is listed twice.
+            // Each combo is emptied before its items are added, so running this again after the
+            // tab is unchecked and checked lists every option once.
+            cmbFecalysisPhysicianRecommendtation.Items.Clear();
             foreach (ViewEnums.YesNoNone type in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
                 cmbFecalysisPhysicianRecommendtation.Items.Add(type);
             // SelectedIndex 0 picks the first enum value as the default. Color and Consistency are
             // left with no selection.
             cmbFecalysisPhysicianRecommendtation.SelectedIndex = 0;
 
+            cmbFecalysisPatRemarks.Items.Clear();
             foreach (ViewEnums.PatRemarks type in Enum.GetValues(typeof(ViewEnums.PatRemarks)))
                 cmbFecalysisPatRemarks.Items.Add(type);
             cmbFecalysisPatRemarks.SelectedIndex = 0;
 
+            cmbFecColor.Items.Clear();
             foreach (ViewEnums.Color type in Enum.GetValues(typeof(ViewEnums.Color)))
                 cmbFecColor.Items.Add(type);
 
+            cmbFecConsistency.Items.Clear();
             foreach (ViewEnums.Consistency type in Enum.GetValues(typeof(ViewEnums.Consistency)))
                 cmbFecConsistency.Items.Add(type);
 
+            cmbFecStatus.Items.Clear();
             foreach (ViewEnums.DiagnosticStatus type in Enum.GetValues(typeof(ViewEnums.DiagnosticStatus)))
                 cmbFecStatus.Items.Add(type);
             cmbFecStatus.SelectedIndex = 0;

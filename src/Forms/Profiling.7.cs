@@ -149,6 +149,7 @@ namespace Konsulta.Win.Forms
             tabDiagnosticHolder.TabPages.Add(tabXray);
 
             // Load Chest Xray Physician Recommendations
+            cmbXrayPhysicianRecommendtation.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(Models.Enums.ViewEnums.YesNoNone)).Cast<Models.Enums.ViewEnums.YesNoNone>())
             {
                 cmbXrayPhysicianRecommendtation.Items.Add(item);
@@ -156,6 +157,7 @@ namespace Konsulta.Win.Forms
             cmbXrayPhysicianRecommendtation.SelectedIndex = 0;
 
             // Load Chest Xray Patient Remarks
+            cmbXrayPatRemarks.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(Models.Enums.ViewEnums.PatRemarks)).Cast<Models.Enums.ViewEnums.PatRemarks>())
             {
                 cmbXrayPatRemarks.Items.Add(item);
@@ -163,6 +165,7 @@ namespace Konsulta.Win.Forms
             cmbXrayPatRemarks.SelectedIndex = 0;
 
             // Load Chest Xray Status
+            cmbXrayStatus.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(Models.Enums.ViewEnums.DiagnosticStatus)).Cast<Models.Enums.ViewEnums.DiagnosticStatus>())
             {
                 cmbXrayStatus.Items.Add(item);
@@ -171,6 +174,7 @@ namespace Konsulta.Win.Forms
 
             // Load Chest Xray Findings
             IList<DataService.Lib_ChestXray_Findings> xrayFindings = _chestXray.XrayFindingsLibrary();
+            cmbXrayFindings.Items.Clear();
             foreach (var item in xrayFindings)
             {
                 cmbXrayFindings.Items.Add(new Models.ComboboxValue(item.Code, item.Description));
@@ -462,7 +466,8 @@ namespace Konsulta.Win.Forms
         /// Builds one submission record per grid row, reading from gridXray rather than
         /// _chestXrayDataTable, so rows are sent in their current displayed order. The findings
         /// description shown in the grid is looked up in the findings library to recover its code,
-        /// because the grid stores the description text and not the code.
+        /// because the grid stores the description text and not the code; a text that is in no
+        /// library entry is kept as it is.
         /// </summary>
         private IList<DataService.ChestXray> CollectChestXray()
         {
@@ -486,7 +491,7 @@ namespace Konsulta.Win.Forms
                     HciTransNo = _soap.HciTransNo,
                     ReferralFacility = referralFacility,
                     LabDate = labDate,
-                    Findings = findings.Code.ToString(),
+                    Findings = findings?.Code.ToString() ?? row.Cells["Findings"].Value.ToString(),
                     RemarksFindings = remarksFindings,
                     Observation = observation,
                     RemarksObservation = remarksObservation,
@@ -513,6 +518,7 @@ namespace Konsulta.Win.Forms
             tabDiagnosticHolder.TabPages.Add(tabSputum);
 
             // Load Sputum Physician Recommendations
+            cmbSputPhysicianRecommendtation.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(Models.Enums.ViewEnums.YesNoNone)).Cast<Models.Enums.ViewEnums.YesNoNone>())
             {
                 cmbSputPhysicianRecommendtation.Items.Add(item);
@@ -520,6 +526,7 @@ namespace Konsulta.Win.Forms
             cmbSputPhysicianRecommendtation.SelectedIndex = 0;
 
             // Load Sputum Patient Remarks
+            cmbSputPatRemarks.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(Models.Enums.ViewEnums.PatRemarks)).Cast<Models.Enums.ViewEnums.PatRemarks>())
             {
                 cmbSputPatRemarks.Items.Add(item);
@@ -527,6 +534,7 @@ namespace Konsulta.Win.Forms
             cmbSputPatRemarks.SelectedIndex = 0;
 
             // Load Sputum Status
+            cmbSputStatus.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(Models.Enums.ViewEnums.DiagnosticStatus)).Cast<Models.Enums.ViewEnums.DiagnosticStatus>())
             {
                 cmbSputStatus.Items.Add(item);
@@ -534,6 +542,7 @@ namespace Konsulta.Win.Forms
             cmbSputStatus.SelectedIndex = 0;
 
             // Load Sputum Data Collection
+            cmbSputCollection.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(Models.Enums.ViewEnums.DataCollection)).Cast<Models.Enums.ViewEnums.DataCollection>())
             {
                 cmbSputCollection.Items.Add(item);
@@ -794,6 +803,7 @@ namespace Konsulta.Win.Forms
             tabDiagnosticHolder.TabPages.Add(tabLipid);
 
             // Load Lipid Physician Recommendations
+            cmbLipidPhysicianRecommendtation.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(Models.Enums.ViewEnums.YesNoNone)).Cast<Models.Enums.ViewEnums.YesNoNone>())
             {
                 cmbLipidPhysicianRecommendtation.Items.Add(item);
@@ -801,6 +811,7 @@ namespace Konsulta.Win.Forms
             cmbLipidPhysicianRecommendtation.SelectedIndex = 0;
 
             // Load Lipid Patient Remarks
+            cmbLipidPatRemarks.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(Models.Enums.ViewEnums.PatRemarks)).Cast<Models.Enums.ViewEnums.PatRemarks>())
             {
                 cmbLipidPatRemarks.Items.Add(item);
@@ -808,6 +819,7 @@ namespace Konsulta.Win.Forms
             cmbLipidPatRemarks.SelectedIndex = 0;
 
             // Load Lipid Status
+            cmbLipidStatus.Items.Clear();
             foreach (var item in Enum.GetValues(typeof(Models.Enums.ViewEnums.DiagnosticStatus)).Cast<Models.Enums.ViewEnums.DiagnosticStatus>())
             {
                 cmbLipidStatus.Items.Add(item);

@@ -236,14 +236,17 @@ namespace Konsulta.Win.Forms
 
             // Items follow the enum's declaration order, so index 0, the default, is its first
             // member.
+            cmbFbsPhysicianRecommendtation.Items.Clear();
             foreach (var enumValue in Enum.GetValues(typeof(ViewEnums.YesNoNone)).Cast<ViewEnums.YesNoNone>())
                 cmbFbsPhysicianRecommendtation.Items.Add(enumValue);
             cmbFbsPhysicianRecommendtation.SelectedIndex = 0;
 
+            cmbFbsPatRemarks.Items.Clear();
             foreach (var enumValue in Enum.GetValues(typeof(ViewEnums.PatRemarks)).Cast<ViewEnums.PatRemarks>())
                 cmbFbsPatRemarks.Items.Add(enumValue);
             cmbFbsPatRemarks.SelectedIndex = 0;
 
+            cmbFbsStatus.Items.Clear();
             foreach (var enumValue in Enum.GetValues(typeof(ViewEnums.DiagnosticStatus)).Cast<ViewEnums.DiagnosticStatus>())
                 cmbFbsStatus.Items.Add(enumValue);
             cmbFbsStatus.SelectedIndex = 0;
@@ -431,14 +434,17 @@ namespace Konsulta.Win.Forms
             _rbs = new Models.Rbs(_serviceFactory);
             tabDiagnosticHolder.TabPages.Add(tabRbs);
 
+            cmbRbsPhysicianRecommendtation.Items.Clear();
             foreach (var enumValue in Enum.GetValues(typeof(ViewEnums.YesNoNone)).Cast<ViewEnums.YesNoNone>())
                 cmbRbsPhysicianRecommendtation.Items.Add(enumValue);
             cmbRbsPhysicianRecommendtation.SelectedIndex = 0;
 
+            cmbRbsPatRemarks.Items.Clear();
             foreach (var enumValue in Enum.GetValues(typeof(ViewEnums.PatRemarks)).Cast<ViewEnums.PatRemarks>())
                 cmbRbsPatRemarks.Items.Add(enumValue);
             cmbRbsPatRemarks.SelectedIndex = 0;
 
+            cmbRbsStatus.Items.Clear();
             foreach (var enumValue in Enum.GetValues(typeof(ViewEnums.DiagnosticStatus)).Cast<ViewEnums.DiagnosticStatus>())
                 cmbRbsStatus.Items.Add(enumValue);
             cmbRbsStatus.SelectedIndex = 0;
@@ -622,14 +628,17 @@ namespace Konsulta.Win.Forms
             _crea = new Models.Creatinine(_serviceFactory);
             tabDiagnosticHolder.TabPages.Add(tabCreatinine);
 
+            cmbCreaPhysicianRecommendtation.Items.Clear();
             foreach (var enumValue in Enum.GetValues(typeof(ViewEnums.YesNoNone)).Cast<ViewEnums.YesNoNone>())
                 cmbCreaPhysicianRecommendtation.Items.Add(enumValue);
             cmbCreaPhysicianRecommendtation.SelectedIndex = 0;
 
+            cmbCreaPatRemarks.Items.Clear();
             foreach (var enumValue in Enum.GetValues(typeof(ViewEnums.PatRemarks)).Cast<ViewEnums.PatRemarks>())
                 cmbCreaPatRemarks.Items.Add(enumValue);
             cmbCreaPatRemarks.SelectedIndex = 0;
 
+            cmbCreaStatus.Items.Clear();
             foreach (var enumValue in Enum.GetValues(typeof(ViewEnums.DiagnosticStatus)).Cast<ViewEnums.DiagnosticStatus>())
                 cmbCreaStatus.Items.Add(enumValue);
             cmbCreaStatus.SelectedIndex = 0;

@@ -149,12 +149,15 @@ namespace Konsulta.Win.Forms
             
             tabDiagnosticHolder.TabPages.Add(tabEcg);
 
+            cmbEcgPhysicianRecommendtation.Items.Clear();
             foreach (var val in Enum.GetValues(typeof(ViewEnums.YesNoNone)).Cast<ViewEnums.YesNoNone>()) cmbEcgPhysicianRecommendtation.Items.Add(val);
             cmbEcgPhysicianRecommendtation.SelectedIndex = 0;
 
+            cmbEcgPatRemarks.Items.Clear();
             foreach (var val in Enum.GetValues(typeof(ViewEnums.PatRemarks)).Cast<ViewEnums.PatRemarks>()) cmbEcgPatRemarks.Items.Add(val);
             cmbEcgPatRemarks.SelectedIndex = 0;
 
+            cmbEcgStatus.Items.Clear();
             foreach (var val in Enum.GetValues(typeof(ViewEnums.DiagnosticStatus)).Cast<ViewEnums.DiagnosticStatus>()) cmbEcgStatus.Items.Add(val);
             cmbEcgStatus.SelectedIndex = 0;
 
@@ -375,12 +378,15 @@ namespace Konsulta.Win.Forms
             _paps = new Models.PapsSmear(_serviceFactory);
             tabDiagnosticHolder.TabPages.Add(tabPaps);
 
+            cmbPapsPhysicianRecommendtation.Items.Clear();
             foreach (var val in Enum.GetValues(typeof(ViewEnums.YesNoNone)).Cast<ViewEnums.YesNoNone>()) cmbPapsPhysicianRecommendtation.Items.Add(val);
             cmbPapsPhysicianRecommendtation.SelectedIndex = 0;
 
+            cmbPapsPatRemarks.Items.Clear();
             foreach (var val in Enum.GetValues(typeof(ViewEnums.PatRemarks)).Cast<ViewEnums.PatRemarks>()) cmbPapsPatRemarks.Items.Add(val);
             cmbPapsPatRemarks.SelectedIndex = 0;
 
+            cmbPapsStatus.Items.Clear();
             foreach (var val in Enum.GetValues(typeof(ViewEnums.DiagnosticStatus)).Cast<ViewEnums.DiagnosticStatus>()) cmbPapsStatus.Items.Add(val);
             cmbPapsStatus.SelectedIndex = 0;
 
@@ -569,12 +575,15 @@ namespace Konsulta.Win.Forms
 
             tabDiagnosticHolder.TabPages.Add(tabOgtt);
 
+            cmbOgttPhysicianRecommendtation.Items.Clear();
             foreach (var val in Enum.GetValues(typeof(ViewEnums.YesNoNone)).Cast<ViewEnums.YesNoNone>()) cmbOgttPhysicianRecommendtation.Items.Add(val);
             cmbOgttPhysicianRecommendtation.SelectedIndex = 0;
 
+            cmbOgttPatRemarks.Items.Clear();
             foreach (var val in Enum.GetValues(typeof(ViewEnums.PatRemarks)).Cast<ViewEnums.PatRemarks>()) cmbOgttPatRemarks.Items.Add(val);
             cmbOgttPatRemarks.SelectedIndex = 0;
 
+            cmbOgttStatus.Items.Clear();
             foreach (var val in Enum.GetValues(typeof(ViewEnums.DiagnosticStatus)).Cast<ViewEnums.DiagnosticStatus>()) cmbOgttStatus.Items.Add(val);
             cmbOgttStatus.SelectedIndex = 0;
 

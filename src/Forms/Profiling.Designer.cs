@@ -82,18 +82,21 @@ namespace Konsulta.Win.Forms
             _fobt = new Models.Fobt(_serviceFactory);
             tabDiagnosticHolder.TabPages.Add(tabFobt);
 
+            cmbFobtPhysicianRecommendtation.Items.Clear();
             foreach (ViewEnums.YesNoNone row in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
             {
                 cmbFobtPhysicianRecommendtation.Items.Add(row);
             }
             cmbFobtPhysicianRecommendtation.SelectedIndex = 0;
 
+            cmbFobtPatRemarks.Items.Clear();
             foreach (ViewEnums.PatRemarks item in Enum.GetValues(typeof(ViewEnums.PatRemarks)))
             {
                 cmbFobtPatRemarks.Items.Add(item);
             }
             cmbFobtPatRemarks.SelectedIndex = 0;
 
+            cmbFobtStatus.Items.Clear();
             foreach (ViewEnums.DiagnosticStatus status in Enum.GetValues(typeof(ViewEnums.DiagnosticStatus)))
             {
                 cmbFobtStatus.Items.Add(status);
@@ -267,12 +270,14 @@ namespace Konsulta.Win.Forms
             _ppdt = new Models.Ppdt(_serviceFactory);
             tabDiagnosticHolder.TabPages.Add(tabPpdt);
 
+            cmbPpdtPhysicianRecommendtation.Items.Clear();
             foreach (ViewEnums.YesNoNone row in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
             {
                 cmbPpdtPhysicianRecommendtation.Items.Add(row);
             }
             cmbPpdtPhysicianRecommendtation.SelectedIndex = 0;
 
+            cmbPpdtPatRemarks.Items.Clear();
             foreach (ViewEnums.PatRemarks item in Enum.GetValues(typeof(ViewEnums.PatRemarks)))
             {
                 cmbPpdtPatRemarks.Items.Add(item);
@@ -280,6 +285,7 @@ namespace Konsulta.Win.Forms
             cmbPpdtPatRemarks.SelectedIndex = 0;
 
 
+            cmbPpdtStatus.Items.Clear();
             foreach (ViewEnums.DiagnosticStatus status in Enum.GetValues(typeof(ViewEnums.DiagnosticStatus)))
             {
                 cmbPpdtStatus.Items.Add(status);
@@ -454,18 +460,21 @@ namespace Konsulta.Win.Forms
             _hbA1c = new Models.HbA1c(_serviceFactory);
             tabDiagnosticHolder.TabPages.Add(tabHbA1c);
 
+            cmbHbPhysicianRecommendtation.Items.Clear();
             foreach (ViewEnums.YesNoNone row in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
             {
                 cmbHbPhysicianRecommendtation.Items.Add(row);
             }
             cmbHbPhysicianRecommendtation.SelectedIndex = 0;
 
+            cmbHbPatRemarks.Items.Clear();
             foreach (ViewEnums.PatRemarks item in Enum.GetValues(typeof(ViewEnums.PatRemarks)))
             {
                 cmbHbPatRemarks.Items.Add(item);
             }
             cmbHbPatRemarks.SelectedIndex = 0;
 
+            cmbHbStatus.Items.Clear();
             foreach (ViewEnums.DiagnosticStatus status in Enum.GetValues(typeof(ViewEnums.DiagnosticStatus)))
             {
                 cmbHbStatus.Items.Add(status);
@@ -638,18 +647,21 @@ namespace Konsulta.Win.Forms
             _othExam = new Models.OtherDiagnostic(_serviceFactory);
             tabDiagnosticHolder.TabPages.Add(tabDiagOth);
 
+            cmbOthPhysicianRecommendtation.Items.Clear();
             foreach (ViewEnums.YesNoNone row in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
             {
                 cmbOthPhysicianRecommendtation.Items.Add(row);
             }
             cmbOthPhysicianRecommendtation.SelectedIndex = 0;
 
+            cmbOthPatRemarks.Items.Clear();
             foreach (ViewEnums.PatRemarks item in Enum.GetValues(typeof(ViewEnums.PatRemarks)))
             {
                 cmbOthPatRemarks.Items.Add(item);
             }
             cmbOthPatRemarks.SelectedIndex = 0;
 
+            cmbDiagOthStatus.Items.Clear();
             foreach (ViewEnums.DiagnosticStatus status in Enum.GetValues(typeof(ViewEnums.DiagnosticStatus)))
             {
                 cmbDiagOthStatus.Items.Add(status);

@@ -208,13 +208,20 @@ namespace Konsulta.Win.Forms
             // five-digit series + 1. With a series of 41 in January 2019 the suffix is
             // 20190100042. A series of 99999 or more makes the last part wider than five digits.
             var series = _serviceFactory.KonsultaDataService.ProfileSeries();
-            // This assignment happens before SaveProfile is called, so _profile keeps the new
-            // number even if that call fails. BtnSaveProfileData_Click will then not try to
-            // generate a number again.
+            // A save that fails gives the number up again, so the next click of Save numbers and
+            // saves the profile anew instead of keying the histories on an unsaved number.
             _profile.HciTransNo =
                 $"PHXXXXXXXX{DateTime.UtcNow.Year}{string.Format("{0:00}", DateTime.UtcNow.Month)}{string.Format("{0:00000}", series + 1)}";
 
-            var res = _serviceFactory.KonsultaDataService.SaveProfile(_profile);
+            try
+            {
+                var res = _serviceFactory.KonsultaDataService.SaveProfile(_profile);
+            }
+            catch
+            {
+                _profile.HciTransNo = string.Empty;
+                throw;
+            }
         }
 
         private string CalculateAge(DateTime Dob)
@@ -222,10 +229,9 @@ namespace Konsulta.Win.Forms
             // Local time is used here, while ProfDate in the new profile is UTC. Near midnight the
             // stored age can be a day away from the profile date.
             DateTime Now = DateTime.Now;
-            // The elapsed ticks are turned into a DateTime counted from year 1, so its Year minus
-            // one gives the completed years. Someone born 2000-05-10, checked on 2019-05-09, gets
-            // 18.
-            int Years = new DateTime(DateTime.Now.Subtract(Dob).Ticks).Year - 1;
+            // The completed years are the calendar years between, less one while this year's
+            // birthday is still ahead. Someone born 2000-05-10, checked on 2019-05-09, gets 18.
+            int Years = Now.Year - Dob.Year - (Dob.AddYears(Now.Year - Dob.Year) > Now ? 1 : 0);
             DateTime PastYearDate = Dob.AddYears(Years);
             int Months = 0;
             // This loop finds the months completed since the last birthday, from 0 to 11. It stops
@@ -264,8 +270,16 @@ namespace Konsulta.Win.Forms
             _soap.HciTransNo =
                 $"SHXXXXXXXX{DateTime.UtcNow.Year}{string.Format("{0:00}", DateTime.UtcNow.Month)}{string.Format("{0:00000}", series + 1)}";
 
-            var res = _serviceFactory.KonsultaDataService.SaveSoap(_soap);
-            return res;
+            try
+            {
+                var res = _serviceFactory.KonsultaDataService.SaveSoap(_soap);
+                return res;
+            }
+            catch
+            {
+                _soap.HciTransNo = string.Empty;
+                throw;
+            }
         }
 
         #region MEDICAL HISTORY
@@ -676,17 +690,17 @@ namespace Konsulta.Win.Forms
             if (!_isVitSignOpened) return;
             try
             {
-                // Every vital sign is read as a whole number. A text such as "36.5" fails to parse
-                // and is stored as 0, just like a blank field.
+                // Temperature, height, weight and BMI are read as decimals, such as "36.5"; the
+                // other vital signs as whole numbers. A blank or unreadable field is stored as 0.
                 if (!int.TryParse(txtVitId.Text, out var vitId)) vitId = 0;
                 if (!int.TryParse(txtSystolic.Text, out var systolic)) systolic = 0;
                 if (!int.TryParse(txtDiastolic.Text, out var diastolic)) diastolic = 0;
                 if (!int.TryParse(txtHeartRate.Text, out var hr)) hr = 0;
                 if (!int.TryParse(txtRespiratoryRate.Text, out var rr)) rr = 0;
-                if (!int.TryParse(txtTemp.Text, out var temp)) temp = 0;
-                if (!int.TryParse(txtHeight.Text, out var height)) height = 0;
-                if (!int.TryParse(txtWeight.Text, out var weight)) weight = 0;
-                if (!int.TryParse(txtBmi.Text, out var bmi)) bmi = 0;
+                if (!double.TryParse(txtTemp.Text, out var temp)) temp = 0;
+                if (!double.TryParse(txtHeight.Text, out var height)) height = 0;
+                if (!double.TryParse(txtWeight.Text, out var weight)) weight = 0;
+                if (!double.TryParse(txtBmi.Text, out var bmi)) bmi = 0;
                 // The z-score is saved as the literal combo text, not as a parsed value.
                 var zScore = cmbZScore.Text;
                 if (!int.TryParse(txtMidUpperArmCircumference.Text, out var midUpperArmCirc)) midUpperArmCirc = 0;

@@ -32,8 +32,7 @@ namespace Konsulta.Win.Models
             foreach (var o in _serviceFactory.KonsultaDataService.GetChestXray(hciTransNo))
             {
                 // Matches the stored findings text against each library code as a string, so a
-                // code of 5 matches only "5". With no match this is null and the Description read
-                // below throws.
+                // code of 5 matches only "5". With no match the stored text is shown as it is.
                 Lib_ChestXray_Findings findings = findingsLib.Where(o2 => o2.Code.ToString() == o.Findings).FirstOrDefault();
 
                 // Values go in column order, so any change to the columns in InitializeDataTable
@@ -41,7 +40,7 @@ namespace Konsulta.Win.Models
                 _dataTable.Rows.Add(o.Id,
                                     o.ReferralFacility,
                                     o.LabDate.ToString("yyyy-MM-dd"),
-                                    findings.Description,
+                                    findings?.Description ?? o.Findings,
                                     o.RemarksFindings,
                                     o.Observation,
                                     o.RemarksObservation,

@@ -17,6 +17,7 @@ namespace Konsulta.Tests
             _serviceFactory = new ServiceFactory(null, _dataService);
         }
 
+        /// <summary>A stored finding that is in no library entry is shown as it is.</summary>
         [Fact]
         public void ChestXrayTableShowsTheFindingAndStatusDescriptions()
         {
@@ -25,12 +26,14 @@ namespace Konsulta.Tests
             model.SaveData(transNo, new List<DataService.ChestXray>
             {
                 new DataService.ChestXray { HciTransNo = transNo, Findings = "99", Status = "W", LabDate = new DateTime(2024, 2, 3), DiagnosticLabFee = 350 },
+                new DataService.ChestXray { HciTransNo = transNo, Findings = "", Status = "D" },
             });
 
             model.InitializeDataTable();
-            var row = model.GetData(transNo).Rows[0];
+            var rows = model.GetData(transNo).Rows;
 
-            Assert.Equal(("OTHERS", "WAIVED", "2024-02-03", 350.0), ((string)row["Findings"], (string)row["Status"], (string)row["LabDate"], (double)row["DiagnosticLabFee"]));
+            Assert.Equal(("OTHERS", "WAIVED", "2024-02-03", 350.0), ((string)rows[0]["Findings"], (string)rows[0]["Status"], (string)rows[0]["LabDate"], (double)rows[0]["DiagnosticLabFee"]));
+            Assert.Equal("", rows[1]["Findings"]);
         }
 
         [Fact]

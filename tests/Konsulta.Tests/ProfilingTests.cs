@@ -87,6 +87,7 @@ namespace Konsulta.Tests
             Assert.Equal(new[] { $"No enlistment has case number {unknown}.", $"Case {caseNo} has no saved profiling yet; save it in the Profiling form first.", caseNo }, answers);
         }
 
+        /// <summary>A first save that the database refuses leaves the profile to be numbered and saved by the next.</summary>
         [Fact]
         public void OpeningShowsThePatientAndSaveNumbersTheProfile()
         {
@@ -97,6 +98,15 @@ namespace Konsulta.Tests
                 Assert.Equal(("<< NEW >>", caseNo, "DELA CRUZ", "MARIA", "FEMALE", "03/02/1985", "190000000001"),
                     (Text(form, "txtTransNo"), Text(form, "txtCaseNo"), Text(form, "txtPatLastName"), Text(form, "txtPatFirstName"),
                      Text(form, "txtPatSex"), Text(form, "txtPatDob"), Text(form, "txtMemPin")));
+                TestDatabase.Execute("revoke insert on profile from konsulta", null);
+                try
+                {
+                    Assert.ThrowsAny<Exception>(() => Click(form, "btnSaveProfileData"));
+                }
+                finally
+                {
+                    TestDatabase.Execute("grant insert on profile to konsulta", null);
+                }
                 Save(form);
             }
 
@@ -124,6 +134,7 @@ namespace Konsulta.Tests
                 Get<TextBox>(form, "txtNoOfSmoke").Text = "10";
                 Click(form, "btnVitals");
                 Get<TextBox>(form, "txtSystolic").Text = "120";
+                Get<TextBox>(form, "txtTemp").Text = "36.5";
                 Get<ComboBox>(form, "cmbZScore").SelectedItem = "-2SD";
                 Save(form);
             }
@@ -134,7 +145,7 @@ namespace Konsulta.Tests
             var social = _data.GetSocialHistory(profileNo);
             Assert.Equal(("X", 10), (social.IsSmoker, social.NoCigPk));
             var vitals = _data.GetPhysicalExam(profileNo);
-            Assert.Equal((120, "-2SD"), (vitals.Systolic, vitals.ZScore));
+            Assert.Equal((120, 36.5, "-2SD"), (vitals.Systolic, vitals.Temp, vitals.ZScore));
         }
 
         [Fact]
@@ -226,7 +237,7 @@ namespace Konsulta.Tests
 
         /// <summary>
         /// A CBC is ticked and entered; its tab survives another visit (issue 6, slip 2) and its
-        /// hematocrit is saved with the rest (slip 3).
+        /// hematocrit is saved with the rest (slip 3). A urinalysis keeps its decimal gravity and pH.
         /// </summary>
         [Fact]
         public void LaboratoryTestIsEnteredAndSaved()
@@ -244,6 +255,12 @@ namespace Konsulta.Tests
                 Get<TextBox>(form, "txtHematocrit").Text = "42";
                 Get<TextBox>(form, "txtHemoglobinG").Text = "14";
                 Click(form, "btnCbcAddToList");
+                Tick(form, "gridDiagnostics", "2");
+                holder.SelectedTab = Get<TabPage>(form, "tabUrinalysis");
+                Click(form, "btnAddUrin");
+                Get<TextBox>(form, "txtUrinGravity").Text = "1.020";
+                Get<TextBox>(form, "txtUrinPh").Text = "6.5";
+                Click(form, "btnUrinAddToList");
                 Click(form, "btnPatientProfile");
                 Click(form, "btnLaboratory");
                 Assert.Contains(cbcTab, holder.TabPages.Cast<TabPage>());
@@ -251,9 +268,11 @@ namespace Konsulta.Tests
             }
 
             var soapNo = _data.GetSoap(caseNo).HciTransNo;
-            Assert.Equal("1", _data.GetDiagnostics(soapNo).Single().DiagnosticId);
+            Assert.Equal(new[] { "1", "2" }, _data.GetDiagnostics(soapNo).Select(o => o.DiagnosticId));
             var cbc = _data.GetCbcs(soapNo).Single();
             Assert.Equal((42, 14), (cbc.Hematocrit, cbc.HemoglobinG));
+            var urine = _data.GetUrinalysis(soapNo).Single();
+            Assert.Equal((1.02, 6.5), (urine.Gravity, urine.Ph));
         }
 
         /// <summary>
