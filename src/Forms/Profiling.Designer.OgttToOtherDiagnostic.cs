@@ -2,7 +2,7 @@ namespace Konsulta.Win.Forms
 {
     partial class Profiling
     {
-        private void InitializeComponentPart6()
+        private void InitializeOgttToOtherDiagnosticTabs()
         {
             label230.Location = new System.Drawing.Point(637, 376);
             label230.Name = "label230";

@@ -17,7 +17,7 @@ namespace Konsulta.Win.Forms
         /// Lays out the management and laboratory tabs. Single and double content clicks on a grid
         /// share one handler, and the item id and date-added boxes stay hidden.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeManagementToFecalysisTabs()
         {
             this.tabManagement.Name = "tabManagement";
             this.tabManagement.Padding = new System.Windows.Forms.Padding(3);

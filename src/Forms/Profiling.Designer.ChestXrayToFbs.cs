@@ -11,7 +11,7 @@ namespace Konsulta.Win.Forms
         /// Lays out the Fecalysis, Xray, Sputum, Lipid and Fbs tabs; every control must already be
         /// constructed.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeChestXrayToFbsTabs()
         {
             // This forms the Fecalysis tab
             this.panel3.Controls.Add(this.cmbFecConsistency);

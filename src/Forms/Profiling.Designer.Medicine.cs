@@ -8,7 +8,7 @@ namespace Konsulta.Win.Forms
         /// <summary>
         /// Layout and grid initialisation resume only at the end, after every control is set up.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeMedicineTab()
         {
             tabDiagOthEntry.Controls.Add(btnDiagOthCancel);
             tabDiagOthEntry.Location = new System.Drawing.Point(4, 24);

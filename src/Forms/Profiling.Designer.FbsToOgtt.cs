@@ -10,7 +10,7 @@ namespace Konsulta.Win.Forms
         /// <summary>
         /// Lays out per-test list and entry tabs; item id and date-added boxes stay hidden.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeFbsToOgttTabs()
         {
             btnFbsRemove.UseVisualStyleBackColor = true;
             btnFbsRemove.Click += new System.EventHandler(BtnFbsRemove_Click);
