@@ -187,7 +187,7 @@ namespace Konsulta.Win.Forms
             // above.
             if (string.IsNullOrWhiteSpace(_soap.HciTransNo))
             {
-                var res = SaveSoap();
+                SaveSoap();
             }
 
             SaveSubjective();
@@ -215,7 +215,7 @@ namespace Konsulta.Win.Forms
 
             try
             {
-                var res = _serviceFactory.KonsultaDataService.SaveProfile(_profile);
+                _serviceFactory.KonsultaDataService.SaveProfile(_profile);
             }
             catch
             {
