@@ -14,7 +14,7 @@ namespace Konsulta.Win.Forms
         private void InitializeDiagnosticData()
         {
             // This stays null when the SOAP has no transaction number, so every test loads
-            // unticked. The null-conditional at 34 relies on that.
+            // unticked. The null-conditional below relies on that.
             IList<DataService.Diagnostic> diagnosticData = null;
             // Clearing the rows first makes repeat calls rebuild the grid instead of appending
             // duplicate tests.
@@ -42,8 +42,7 @@ namespace Konsulta.Win.Forms
                 if (diag != null)
                 {
                     // The stored enum names are converted to their descriptions because the combo
-                    // boxes list descriptions. SaveDiagnostic maps them back at 230 and the lines
-                    // after it.
+                    // boxes list descriptions. SaveDiagnostic maps them back.
                     var isPhysicianRecommendation = string.IsNullOrEmpty(diag.IsPhysicianRecommendation) ? string.Empty : EnumUtils.GetEnumDescription(EnumUtils.ParseEnum<YesNoNone>(diag.IsPhysicianRecommendation));
                     var patRemarks = string.IsNullOrEmpty(diag.PatientRemarks) ? string.Empty : EnumUtils.GetEnumDescription(EnumUtils.ParseEnum<PatRemarks>(diag.PatientRemarks));
 
@@ -193,7 +192,7 @@ namespace Konsulta.Win.Forms
         private void SaveDiagnostic()
         {
             // Nothing is saved unless the laboratory section was opened in this session. Without
-            // this guard the delete at 182 would wipe stored diagnostics that the grid never
+            // this guard the delete below would wipe stored diagnostics that the grid never
             // loaded.
             if (!_isLaboratoryOpened) return;
 
@@ -201,10 +200,10 @@ namespace Konsulta.Win.Forms
             {
                 // Saving replaces rather than merges. The rows ticked in the grid are collected
                 // first; every diagnostic row for this transaction is then removed and only the
-                // collected rows are written back at 622.
+                // collected rows are written back.
 
                 // The list starts empty. If no row is ticked, an empty list is still passed to
-                // SaveDiagnostic at 622.
+                // SaveDiagnostic.
                 var diagnostics = new List<DataService.Diagnostic>();
 
                 // Each list stays null unless its test is ticked and its table has rows. Null is
@@ -226,15 +225,15 @@ namespace Konsulta.Win.Forms
                 IList<DataService.Rb> rbs = null;
                 IList<DataService.OtherDiagExam> othExam = null;
 
-                // Rows are processed in grid order, which is the numeric library order from 28.
+                // Rows are processed in grid order, which is the numeric library order.
                 // Each ticked code fills only its own list.
                 foreach (DataGridViewRow row in gridDiagnostics.Rows)
                 {
-                    // Column 0 is the tick box filled at 170. Convert.ToBoolean treats a null cell
+                    // Column 0 is the tick box filled on load. Convert.ToBoolean treats a null cell
                     // as false, so rows the user never touched are skipped.
                     if (Convert.ToBoolean(row.Cells[0].Value))
                     {
-                        // Column 1 holds the library code written at 170. It is a string, so the
+                        // Column 1 holds the library code written on load. It is a string, so the
                         // branches below compare it with string literals such as "1", not with
                         // numbers.
                         var diagnosticId = row.Cells[1].Value.ToString();
@@ -245,7 +244,7 @@ namespace Konsulta.Win.Forms
                         var patRemarks = string.Empty;
 
                         // It stays null for codes that have no branch below, such as 10 or 16.
-                        // Such a ticked row is then dropped at 615 instead of being saved.
+                        // Such a ticked row is then dropped below instead of being saved.
                         DataService.Diagnostic newDiagnostic = null;
 
                         // Code "0" produces a Diagnostic with no result rows attached.
@@ -267,7 +266,7 @@ namespace Konsulta.Win.Forms
                         if (diagnosticId.Equals("1"))
                         {
                             // The combo text is a description. It is turned back into the enum
-                            // member name, which is the form ParseEnum reads at 38 when loading,
+                            // member name, which is the form ParseEnum reads when loading,
                             // so the two stay symmetric.
                             isPhysicianRecommendation = EnumUtils.GetValueFromDescription<YesNoNone>(cmbCbcPhysicianRecommendtation.Text).ToString();
                             patRemarks = EnumUtils.GetValueFromDescription<PatRemarks>(cmbCbcPatRemarks.Text).ToString();
@@ -408,7 +407,7 @@ namespace Konsulta.Win.Forms
                             };
 
                             // The fecalysis list is left null when the table is missing or empty,
-                            // so the save at 630 receives null.
+                            // so the save below receives null.
                             if (_fecalysisDataTable?.Rows.Count > 0)
                                 fecalysis = CollectFecalysis();
                         }
