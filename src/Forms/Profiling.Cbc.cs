@@ -649,33 +649,33 @@ namespace Konsulta.Win.Forms
             {
                 // The id text goes directly into the Select filter. If no row has that Id, the
                 // table is left as it was.
-                DataRow dataRo = _cbcDataTable.Select($"Id={txtCbcItemId.Text}").FirstOrDefault();
-                if (dataRo != null)
+                DataRow dataRow = _cbcDataTable.Select($"Id={txtCbcItemId.Text}").FirstOrDefault();
+                if (dataRow != null)
                 {
-                    dataRo["ReferralFacility"] = referralFacility;
-                    dataRo["LabDate"] = labDate.ToString("yyyy-MM-dd");
-                    dataRo["HematoCrit"] = hct;
-                    dataRo["HemoglobinG"] = hbg;
-                    dataRo["HemoglobinMmol"] = hbmmol;
-                    dataRo["MhcPg"] = mhcpg;
-                    dataRo["MhcFmol"] = mhcfmol;
-                    dataRo["MchcGhb"] = mchcghb;
-                    dataRo["MchcMmol"] = mchcmmol;
-                    dataRo["McvUm"] = mcvum;
-                    dataRo["McvFl"] = mcvfl;
-                    dataRo["Wbc1000"] = wbc1000;
-                    dataRo["Wbc10"] = wbc10;
-                    dataRo["Myelocyte"] = myelocyte;
-                    dataRo["NeutrophilsBnd"] = neutbnd;
-                    dataRo["NeutrophilsSeg"] = neutseg;
-                    dataRo["Lymphocytes"] = lymph;
-                    dataRo["Monocytes"] = mono;
-                    dataRo["Eosinophils"] = eosin;
-                    dataRo["Basophils"] = baso;
-                    dataRo["Platelet"] = plat;
-                    dataRo["DateAdded"] = dateAdded.ToString("yyyy-MM-dd");
-                    dataRo["Status"] = status;
-                    dataRo["DiagnosticLabFee"] = dLabFee;
+                    dataRow["ReferralFacility"] = referralFacility;
+                    dataRow["LabDate"] = labDate.ToString("yyyy-MM-dd");
+                    dataRow["HematoCrit"] = hct;
+                    dataRow["HemoglobinG"] = hbg;
+                    dataRow["HemoglobinMmol"] = hbmmol;
+                    dataRow["MhcPg"] = mhcpg;
+                    dataRow["MhcFmol"] = mhcfmol;
+                    dataRow["MchcGhb"] = mchcghb;
+                    dataRow["MchcMmol"] = mchcmmol;
+                    dataRow["McvUm"] = mcvum;
+                    dataRow["McvFl"] = mcvfl;
+                    dataRow["Wbc1000"] = wbc1000;
+                    dataRow["Wbc10"] = wbc10;
+                    dataRow["Myelocyte"] = myelocyte;
+                    dataRow["NeutrophilsBnd"] = neutbnd;
+                    dataRow["NeutrophilsSeg"] = neutseg;
+                    dataRow["Lymphocytes"] = lymph;
+                    dataRow["Monocytes"] = mono;
+                    dataRow["Eosinophils"] = eosin;
+                    dataRow["Basophils"] = baso;
+                    dataRow["Platelet"] = plat;
+                    dataRow["DateAdded"] = dateAdded.ToString("yyyy-MM-dd");
+                    dataRow["Status"] = status;
+                    dataRow["DiagnosticLabFee"] = dLabFee;
                 }
             }
 
@@ -693,8 +693,8 @@ namespace Konsulta.Win.Forms
             // Cells[0] is the hidden Id column.
             var id = gridCbc.Rows[gridCbc.CurrentCell.RowIndex].Cells[0].Value;
 
-            DataRow dataRo = _cbcDataTable.Select($"Id={id}").FirstOrDefault();
-            dataRo.Delete();
+            DataRow dataRow = _cbcDataTable.Select($"Id={id}").FirstOrDefault();
+            dataRow.Delete();
             _cbcDataTable.AcceptChanges();
         }
 
