@@ -376,7 +376,7 @@ namespace Konsulta.Win.Forms
             btnCbcAddToList.Text = "Add";
             // 1 marks the entry tab as adding a row; BtnEditCbc_Click sets 2 for an update.
             // BtnCbcAddToList_Click reads this value.
-            cbcAddUpdate = 1;
+            cbcAddUpdate = (int)DataEntryMode.Add;
             txtCbcItemId.Text = id.ToString();
             // Only one of the two tab pages is attached at a time. Removing one and adding the
             // other switches between the list and the entry form.
@@ -394,7 +394,7 @@ namespace Konsulta.Win.Forms
             tabCbcListEntry.TabPages.Remove(tabCbcList);
             tabCbcListEntry.TabPages.Add(tabCbcEntry);
             btnCbcAddToList.Text = "Update";
-            cbcAddUpdate = 2;
+            cbcAddUpdate = (int)DataEntryMode.Update;
             // Every value comes from the row of the current cell, so whichever column the user
             // clicked, the whole row is edited.
             var id = gridCbc.Rows[gridCbc.CurrentCell.RowIndex].Cells[0].Value.ToString();
@@ -616,7 +616,7 @@ namespace Konsulta.Win.Forms
                 dLabFee = 0.0;
             }
 
-            if (cbcAddUpdate == 1)
+            if (cbcAddUpdate == (int)DataEntryMode.Add)
             {
                 // Values are passed in the column order set in InitCbcDataTable.
                 _cbcDataTable.Rows.Add(id
