@@ -307,15 +307,15 @@ namespace Konsulta.Win.Forms
         private void RbGenSurAwakeAndALert_CheckedChanged(object sender, EventArgs e)
         {
             txtGenSurveRem.Text = string.Empty;
-            GenSurveryRemarksEnable(false);
+            GenSurveyRemarksEnable(false);
         }
 
         private void RbGenSurAlteredSensorium_CheckedChanged(object sender, EventArgs e)
         {
-            GenSurveryRemarksEnable(true);
+            GenSurveyRemarksEnable(true);
         }
 
-        private void GenSurveryRemarksEnable(bool value)
+        private void GenSurveyRemarksEnable(bool value)
         {
             txtGenSurveRem.Enabled = value;
         }
