@@ -611,13 +611,13 @@ namespace Konsulta.Win.Forms
             var managementLibrary = _serviceFactory.KonsultaDataService.GetManagementLibrary();
             foreach (var o in managementLibrary)
             {
-                var managementDesc = managements == null ? null : managements.Where(c => c.ManagementId == o.Code).FirstOrDefault();
-                if (managementDesc?.ManagementId == "X")
+                var savedManagement = managements == null ? null : managements.Where(c => c.ManagementId == o.Code).FirstOrDefault();
+                if (savedManagement?.ManagementId == "X")
                 {
                     txtOtherManagement.Enabled = true;
-                    txtOtherManagement.Text = managementDesc.OthRemarks;
+                    txtOtherManagement.Text = savedManagement.OthRemarks;
                 }
-                _managementDataTable.Rows.Add(managementDesc != null, o.Code, o.Description);
+                _managementDataTable.Rows.Add(savedManagement != null, o.Code, o.Description);
             }
         }
 
