@@ -362,21 +362,21 @@ namespace Konsulta.Win.Forms
             // Catalogue codes are sorted as integers, so "10" comes after "9". int.Parse throws if
             // any code in this catalogue is not numeric.
             IOrderedEnumerable<Konsulta.DataService.Lib_PeMisc> peLibResult = _serviceFactory.KonsultaDataService.GetPhysicalExamLibrary("Skin").OrderBy(o => int.Parse(o.Code));
-            foreach (var gsItem in peLibResult)
+            foreach (var libItem in peLibResult)
             {
                 // A catalogue item is checked if any saved exam entry has this skin code. If no
                 // entries are saved, peResult is null and every row loads unchecked.
-                PhysicalExamMiscellaneou peListResult = peResult?.FirstOrDefault(o => o.SkinId == gsItem.Code);
+                PhysicalExamMiscellaneou peMisc = peResult?.FirstOrDefault(o => o.SkinId == libItem.Code);
                 // Code "99" is the entry that carries free-text remarks. Its box is enabled and
                 // filled only when that code was saved.
-                if (peListResult?.SkinId == "99") {
+                if (peMisc?.SkinId == "99") {
                     txtSkinRem.Enabled = true;
-                    txtSkinRem.Text = peListResult.PhysicalExamSpecific.SkinRem;
+                    txtSkinRem.Text = peMisc.PhysicalExamSpecific.SkinRem;
                 }
                 _peSkinDataTable.Rows.Add(
-                     peListResult != null ? true : false
-                    ,gsItem.Code
-                    ,gsItem.Description);
+                     peMisc != null ? true : false
+                    ,libItem.Code
+                    ,libItem.Description);
             }
         }
 
@@ -424,20 +424,20 @@ namespace Konsulta.Win.Forms
             }
             // The same integer sort as the skin list applies here. A non-numeric code throws.
             IOrderedEnumerable<Konsulta.DataService.Lib_PeMisc> peLibResult = _serviceFactory.KonsultaDataService.GetPhysicalExamLibrary("heent").OrderBy(o => int.Parse(o.Code));
-            foreach (var gsItem in peLibResult)
+            foreach (var libItem in peLibResult)
             {
-                PhysicalExamMiscellaneou peListResult = peResult?.FirstOrDefault(o => o.HeentId == gsItem.Code);
+                PhysicalExamMiscellaneou peMisc = peResult?.FirstOrDefault(o => o.HeentId == libItem.Code);
                 // Saved code "99" enables the HEENT remarks box and fills it from the matching
                 // entry.
-                if (peListResult?.HeentId == "99")
+                if (peMisc?.HeentId == "99")
                 {
                     txtHeentRem.Enabled = true;
-                    txtHeentRem.Text = peListResult.PhysicalExamSpecific.HeentRem;
+                    txtHeentRem.Text = peMisc.PhysicalExamSpecific.HeentRem;
                 }
                 _peHeentDataTable.Rows.Add(
-                    peListResult != null ? true : false
-                    , gsItem.Code
-                    , gsItem.Description);
+                    peMisc != null ? true : false
+                    , libItem.Code
+                    , libItem.Description);
             }
         }
 
@@ -485,19 +485,19 @@ namespace Konsulta.Win.Forms
             }
             // The chest catalogue is sorted numerically by code.
             IOrderedEnumerable<Konsulta.DataService.Lib_PeMisc> peLibResult = _serviceFactory.KonsultaDataService.GetPhysicalExamLibrary("chest").OrderBy(o => int.Parse(o.Code));
-            foreach (var gsItem in peLibResult)
+            foreach (var libItem in peLibResult)
             {
-                PhysicalExamMiscellaneou peListResult = peResult?.FirstOrDefault(o => o.ChestId == gsItem.Code);
+                PhysicalExamMiscellaneou peMisc = peResult?.FirstOrDefault(o => o.ChestId == libItem.Code);
                 // Saved code "99" enables the chest remarks box.
-                if (peListResult?.ChestId == "99")
+                if (peMisc?.ChestId == "99")
                 {
                     txtChestRem.Enabled = true;
-                    txtChestRem.Text = peListResult.PhysicalExamSpecific.ChestRem;
+                    txtChestRem.Text = peMisc.PhysicalExamSpecific.ChestRem;
                 }
                 _peChestDataTable.Rows.Add(
-                    peListResult != null ? true : false
-                    , gsItem.Code
-                    , gsItem.Description);
+                    peMisc != null ? true : false
+                    , libItem.Code
+                    , libItem.Description);
             }
         }
 
@@ -545,19 +545,19 @@ namespace Konsulta.Win.Forms
             }
             // The heart catalogue is sorted numerically by code.
             IOrderedEnumerable<Konsulta.DataService.Lib_PeMisc> peLibResult = _serviceFactory.KonsultaDataService.GetPhysicalExamLibrary("heart").OrderBy(o => int.Parse(o.Code));
-            foreach (var gsItem in peLibResult)
+            foreach (var libItem in peLibResult)
             {
-                PhysicalExamMiscellaneou peListResult = peResult?.FirstOrDefault(o => o.HeartId == gsItem.Code);
+                PhysicalExamMiscellaneou peMisc = peResult?.FirstOrDefault(o => o.HeartId == libItem.Code);
                 // Saved code "99" enables the heart remarks box.
-                if (peListResult?.HeartId == "99")
+                if (peMisc?.HeartId == "99")
                 {
                     txtHeartRem.Enabled = true;
-                    txtHeartRem.Text = peListResult.PhysicalExamSpecific.HeartRem;
+                    txtHeartRem.Text = peMisc.PhysicalExamSpecific.HeartRem;
                 }
                 _peHeartDataTable.Rows.Add(
-                    peListResult != null ? true : false
-                    , gsItem.Code
-                    , gsItem.Description);
+                    peMisc != null ? true : false
+                    , libItem.Code
+                    , libItem.Description);
             }
         }
 
@@ -605,19 +605,19 @@ namespace Konsulta.Win.Forms
             }
             // The abdomen catalogue is sorted numerically by code.
             IOrderedEnumerable<Konsulta.DataService.Lib_PeMisc> peLibResult = _serviceFactory.KonsultaDataService.GetPhysicalExamLibrary("abdomen").OrderBy(o => int.Parse(o.Code));
-            foreach (var gsItem in peLibResult)
+            foreach (var libItem in peLibResult)
             {
-                PhysicalExamMiscellaneou peListResult = peResult?.FirstOrDefault(o => o.AbdomenId == gsItem.Code);
+                PhysicalExamMiscellaneou peMisc = peResult?.FirstOrDefault(o => o.AbdomenId == libItem.Code);
                 // Saved code "99" enables the abdomen remarks box.
-                if (peListResult?.AbdomenId == "99")
+                if (peMisc?.AbdomenId == "99")
                 {
                     txtAbdomenRem.Enabled = true;
-                    txtAbdomenRem.Text = peListResult.PhysicalExamSpecific.AbdomenRem;
+                    txtAbdomenRem.Text = peMisc.PhysicalExamSpecific.AbdomenRem;
                 }
                 _peAbdomenDataTable.Rows.Add(
-                    peListResult != null ? true : false
-                    , gsItem.Code
-                    , gsItem.Description);
+                    peMisc != null ? true : false
+                    , libItem.Code
+                    , libItem.Description);
             }
         }
 
@@ -665,20 +665,20 @@ namespace Konsulta.Win.Forms
             }
             // The neuro catalogue is sorted numerically by code.
             IOrderedEnumerable<Konsulta.DataService.Lib_PeMisc> peLibResult = _serviceFactory.KonsultaDataService.GetPhysicalExamLibrary("neuro").OrderBy(o => int.Parse(o.Code));
-            foreach (var gsItem in peLibResult)
+            foreach (var libItem in peLibResult)
             {
-                PhysicalExamMiscellaneou peListResult = peResult?.FirstOrDefault(o => o.NeuroId == gsItem.Code);
+                PhysicalExamMiscellaneou peMisc = peResult?.FirstOrDefault(o => o.NeuroId == libItem.Code);
 
                 // Saved code "99" enables the neuro remarks box.
-                if (peListResult?.NeuroId == "99")
+                if (peMisc?.NeuroId == "99")
                 {
                     txtNeuroRem.Enabled = true;
-                    txtNeuroRem.Text = peListResult.PhysicalExamSpecific.NeuroRem;
+                    txtNeuroRem.Text = peMisc.PhysicalExamSpecific.NeuroRem;
                 }
                 _peNeuroDataTable.Rows.Add(
-                      peListResult != null ? true : false
-                    , gsItem.Code
-                    , gsItem.Description);
+                      peMisc != null ? true : false
+                    , libItem.Code
+                    , libItem.Description);
             }
         }
 
@@ -726,19 +726,19 @@ namespace Konsulta.Win.Forms
             }
             // The rectal catalogue is sorted numerically by code.
             IOrderedEnumerable<Konsulta.DataService.Lib_PeMisc> peLibResult = _serviceFactory.KonsultaDataService.GetPhysicalExamLibrary("rectal").OrderBy(o => int.Parse(o.Code));
-            foreach (var gsItem in peLibResult)
+            foreach (var libItem in peLibResult)
             {
-                PhysicalExamMiscellaneou peListResult = peResult?.FirstOrDefault(o => o.RectalId == gsItem.Code);
+                PhysicalExamMiscellaneou peMisc = peResult?.FirstOrDefault(o => o.RectalId == libItem.Code);
                 // Saved code "99" enables the rectal remarks box.
-                if (peListResult?.RectalId == "99")
+                if (peMisc?.RectalId == "99")
                 {
                     txtRectalRem.Enabled = true;
-                    txtRectalRem.Text = peListResult.PhysicalExamSpecific.RectalRem;
+                    txtRectalRem.Text = peMisc.PhysicalExamSpecific.RectalRem;
                 }
                 _peRectalDataTable.Rows.Add(
-                      peListResult != null ? true : false
-                    , gsItem.Code
-                    , gsItem.Description);
+                      peMisc != null ? true : false
+                    , libItem.Code
+                    , libItem.Description);
             }
         }
 
