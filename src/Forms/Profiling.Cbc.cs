@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Konsulta.DataService;
 using Konsulta.Win.Models.Enums;
 using static Konsulta.Win.Models.Enums.ViewEnums;
-using Konsulta.Win.Services;
 
 namespace Konsulta.Win.Forms
 {

@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Autofac;
 using Konsulta.DataService;
-using Konsulta.Soap.Gateway;
-using Login.Lib;
-using NotificationDialog.Lib;
 
 namespace Konsulta.Win.Forms
 {

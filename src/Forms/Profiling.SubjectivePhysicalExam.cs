@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Autofac;
 using Konsulta.DataService;
-using Konsulta.Soap.Gateway;
-using Konsulta.Win.Helpers;
-using Login.Lib;
-using NotificationDialog.Lib;
 
 namespace Konsulta.Win.Forms
 {

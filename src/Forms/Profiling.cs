@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Windows.Forms;
-using Autofac;
 using Konsulta.Win.Helpers;
 using Konsulta.Win.Models.Enums;
 using Konsulta.Win.Services;
-using NotificationDialog.Lib;
 
 namespace Konsulta.Win.Forms
 {
