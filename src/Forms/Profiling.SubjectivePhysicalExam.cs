@@ -150,10 +150,9 @@ namespace Konsulta.Win.Forms
                 if (Convert.ToBoolean(dataGridViewRow.Cells[0].Value)) signsAndSymptoms += dataGridViewRow.Cells[1].Value.ToString() + ";";
             // An empty or non-numeric id becomes 0. The record is then sent with Id 0, which is
             // how an entry with no loaded id is passed to the service.
-            if (!int.TryParse(txtSubjId.Text, out var iSubjId))
-                iSubjId = 0;
+            if (!int.TryParse(txtSubjId.Text, out subjectiveId))
+                subjectiveId = 0;
 
-            subjectiveId        = iSubjId;
             illnessHistory      = txtIllnessHistory.Text;
             // An enabled box means its code is checked, so empty text in it blocks the save.
             // Returning here skips the save and the reload, which leaves the user's unsaved grid
