@@ -162,8 +162,8 @@ namespace Konsulta.Win.Forms
             if (gridLipid.CurrentCell == null)
                 return;
 
-            var pitemId = gridLipid.Rows[gridLipid.CurrentCell.RowIndex].Cells[0].Value;
-            DataRow dataRow = _lipidDataTable.Select(string.Format("Id={0}", pitemId)).FirstOrDefault();
+            var itemId = gridLipid.Rows[gridLipid.CurrentCell.RowIndex].Cells[0].Value;
+            DataRow dataRow = _lipidDataTable.Select(string.Format("Id={0}", itemId)).FirstOrDefault();
             dataRow.Delete();
             // Delete only marks the row. AcceptChanges then drops it from Rows, so the grid stops
             // showing it and later max([Id]) and Select calls no longer see it.
@@ -375,8 +375,8 @@ namespace Konsulta.Win.Forms
             if (gridFbs.CurrentCell == null)
                 return;
 
-            var pitemId = gridFbs.Rows[gridFbs.CurrentCell.RowIndex].Cells[0].Value;
-            DataRow dataRow = _fbsDataTable.Select(string.Format("Id={0}", pitemId)).FirstOrDefault();
+            var itemId = gridFbs.Rows[gridFbs.CurrentCell.RowIndex].Cells[0].Value;
+            DataRow dataRow = _fbsDataTable.Select(string.Format("Id={0}", itemId)).FirstOrDefault();
             // Deletion is committed at once, so the row leaves the grid and the Id lookups.
             dataRow.Delete();
             _fbsDataTable.AcceptChanges();
@@ -569,8 +569,8 @@ namespace Konsulta.Win.Forms
             if (gridRbs.CurrentCell == null)
                 return;
 
-            var pitemId = gridRbs.Rows[gridRbs.CurrentCell.RowIndex].Cells[0].Value;
-            DataRow dataRow = _rbsDataTable.Select(string.Format("Id={0}", pitemId)).FirstOrDefault();
+            var itemId = gridRbs.Rows[gridRbs.CurrentCell.RowIndex].Cells[0].Value;
+            DataRow dataRow = _rbsDataTable.Select(string.Format("Id={0}", itemId)).FirstOrDefault();
             // Deletion is committed at once, so the row leaves the grid and the Id lookups.
             dataRow.Delete();
             _rbsDataTable.AcceptChanges();
