@@ -75,7 +75,7 @@ namespace Konsulta.Win.Forms
 
             // 1 appends a new row; any other value updates the existing row with the same Id. When
             // no row matches in update mode, nothing is written.
-            if (fecAddUpdate == 1)
+            if (fecAddUpdate == (int)Models.Enums.DataEntryMode.Add)
             {
                 // Argument order must match the column order of _fecalysisDataTable. Dates are
                 // stored as yyyy-MM-dd text, not as DateTime values.
@@ -244,7 +244,7 @@ namespace Konsulta.Win.Forms
             btnXrayAddToList.Text = "Add";
             // 1 marks an add; BtnXrayEdit_Click sets 2 for an update. BtnXrayAddToList_Click
             // branches on this value.
-            xrayAddUpdate = 1;
+            xrayAddUpdate = (int)Models.Enums.DataEntryMode.Add;
             txtXrayItemId.Text = id.ToString();
 
             tabXrayListEntry.TabPages.Remove(tabXrayList);
@@ -306,7 +306,7 @@ namespace Konsulta.Win.Forms
             status = cmbXrayStatus.Text;
             if (!double.TryParse(txtXrayFee.Text, out diagnosticLabFee)) diagnosticLabFee = 0;
 
-            if (xrayAddUpdate == 1)
+            if (xrayAddUpdate == (int)Models.Enums.DataEntryMode.Add)
             {
                 // Argument order must match the chest X-ray table's column order. Dates are stored
                 // as yyyy-MM-dd text.
@@ -386,7 +386,7 @@ namespace Konsulta.Win.Forms
             LoadXrayObservation();
 
             btnXrayAddToList.Text = "Update";
-            xrayAddUpdate = 2;
+            xrayAddUpdate = (int)Models.Enums.DataEntryMode.Update;
 
             string id = gridXray.Rows[gridXray.CurrentCell.RowIndex].Cells[0].Value.ToString();
             string referralFacility = gridXray.Rows[gridXray.CurrentCell.RowIndex].Cells["ReferralFacility"].Value.ToString();
@@ -656,7 +656,7 @@ namespace Konsulta.Win.Forms
             btnSputAddToList.Text = "Add";
             // 1 means the next save appends a row; BtnSputEdit_Click sets 2 so the save updates
             // the row with the matching Id.
-            sputumAddUpdate = 1;
+            sputumAddUpdate = (int)Models.Enums.DataEntryMode.Add;
             txtSputItemId.Text = id.ToString();
 
             tabSputumListEntry.TabPages.Remove(tabSputumList);
@@ -675,7 +675,7 @@ namespace Konsulta.Win.Forms
             tabSputumListEntry.TabPages.Add(tabSputumEntry);
 
             btnSputAddToList.Text = "Update";
-            sputumAddUpdate = 2;
+            sputumAddUpdate = (int)Models.Enums.DataEntryMode.Update;
 
             string id = gridSputum.Rows[gridSputum.CurrentCell.RowIndex].Cells[0].Value.ToString();
             string referralFacility = gridSputum.Rows[gridSputum.CurrentCell.RowIndex].Cells["ReferralFacility"].Value.ToString();
@@ -746,7 +746,7 @@ namespace Konsulta.Win.Forms
             status = cmbSputStatus.Text;
             if (!double.TryParse(txtSputFee.Text, out diagnosticLabFee)) diagnosticLabFee = 0;
 
-            if (sputumAddUpdate == 1)
+            if (sputumAddUpdate == (int)Models.Enums.DataEntryMode.Add)
             {
                 // Argument order must match the sputum table's column order. Dates are stored as
                 // yyyy-MM-dd text.

@@ -111,7 +111,7 @@ namespace Konsulta.Win.Forms
             btnLipidAddToList.Text = "Add";
             // 1 means the entry tab adds a new row and 2 means it updates an existing one.
             // BtnLipidAddToList_Click reads this value.
-            lipidAddUpdate = 1;
+            lipidAddUpdate = (int)DataEntryMode.Add;
             txtLipidItemId.Text = nextId.ToString();
             // The list and entry pages are swapped in and out of the tab control, so only one of
             // them is shown at a time.
@@ -126,7 +126,7 @@ namespace Konsulta.Win.Forms
             tabLipidListEntry.TabPages.Remove(tabLipidList);
             tabLipidListEntry.TabPages.Add(tabLipidEntry);
             btnLipidAddToList.Text = "Update";
-            lipidAddUpdate = 2;
+            lipidAddUpdate = (int)DataEntryMode.Update;
 
             // Cell 0 is the hidden Id column. It is hidden in the Set...GridDataSource methods and
             // used as the key for edit and remove.
@@ -188,7 +188,7 @@ namespace Konsulta.Win.Forms
             var status = cmbLipidStatus.Text;
             if (!double.TryParse(txtLipidFee.Text, out double fee)) fee = 0;
 
-            if (lipidAddUpdate == 1)
+            if (lipidAddUpdate == (int)DataEntryMode.Add)
             {
                 // Values are added by position, so their order must match the column order of the
                 // table built by InitializeDataTable. Dates are stored as yyyy-MM-dd text, and
@@ -336,7 +336,7 @@ namespace Konsulta.Win.Forms
             }
             FbsEntryCleanUp();
             btnFbsAddToList.Text = "Add";
-            fbsAddUpdate = 1;
+            fbsAddUpdate = (int)DataEntryMode.Add;
             txtFbsItemId.Text = nextId.ToString();
             tabFbsListEntry.TabPages.Remove(tabFbsList);
             tabFbsListEntry.TabPages.Add(tabFbsEntry);
@@ -349,7 +349,7 @@ namespace Konsulta.Win.Forms
             tabFbsListEntry.TabPages.Remove(tabFbsList);
             tabFbsListEntry.TabPages.Add(tabFbsEntry);
             btnFbsAddToList.Text = "Update";
-            fbsAddUpdate = 2;
+            fbsAddUpdate = (int)DataEntryMode.Update;
 
             var id = gridFbs.Rows[gridFbs.CurrentCell.RowIndex].Cells[0].Value.ToString();
             var referralFacility = gridFbs.Rows[gridFbs.CurrentCell.RowIndex].Cells["ReferralFacility"].Value.ToString();
@@ -396,7 +396,7 @@ namespace Konsulta.Win.Forms
             var status = cmbFbsStatus.Text;
             if (!double.TryParse(txtFbsFee.Text, out double fee)) fee = 0;
 
-            if (fbsAddUpdate == 1)
+            if (fbsAddUpdate == (int)DataEntryMode.Add)
             {
                 // The positional order must match the FBS table's columns, and dates go in as
                 // yyyy-MM-dd text.
@@ -530,7 +530,7 @@ namespace Konsulta.Win.Forms
             }
             RbsEntryCleanUp();
             btnRbsAddToList.Text = "Add";
-            rbsAddUpdate = 1;
+            rbsAddUpdate = (int)DataEntryMode.Add;
             txtRbsItemId.Text = nextId.ToString();
             tabRbsListEntry.TabPages.Remove(tabRbsList);
             tabRbsListEntry.TabPages.Add(tabRbsEntry);
@@ -543,7 +543,7 @@ namespace Konsulta.Win.Forms
             tabRbsListEntry.TabPages.Remove(tabRbsList);
             tabRbsListEntry.TabPages.Add(tabRbsEntry);
             btnRbsAddToList.Text = "Update";
-            rbsAddUpdate = 2;
+            rbsAddUpdate = (int)DataEntryMode.Update;
 
             var id = gridRbs.Rows[gridRbs.CurrentCell.RowIndex].Cells[0].Value.ToString();
             var referralFacility = gridRbs.Rows[gridRbs.CurrentCell.RowIndex].Cells["ReferralFacility"].Value.ToString();
@@ -590,7 +590,7 @@ namespace Konsulta.Win.Forms
             var status = cmbRbsStatus.Text;
             if (!double.TryParse(txtRbsFee.Text, out double fee)) fee = 0;
 
-            if (rbsAddUpdate == 1)
+            if (rbsAddUpdate == (int)DataEntryMode.Add)
             {
                 // Values are added in the order of the RBS table's columns, with dates as
                 // yyyy-MM-dd text.
