@@ -595,7 +595,7 @@ namespace Konsulta.Win.Forms
                 // written by BtnSputAddToList_Click.
                 int findings = int.Parse(row.Cells["Findings"].Value.ToString());
                 string remarks = row.Cells["Remarks"].Value.ToString();
-                string NoPlusses = row.Cells["NoPlusses"].Value.ToString();
+                string noPlusses = row.Cells["NoPlusses"].Value.ToString();
                 DateTime dateAdded = Convert.ToDateTime(row.Cells["DateAdded"].Value.ToString());
                 string status = (Models.Enums.EnumUtils.GetValueFromDescription<Models.Enums.ViewEnums.DiagnosticStatus>(row.Cells["Status"].Value.ToString())).ToString();
                 if (!double.TryParse(row.Cells["DiagnosticLabFee"].Value.ToString(), out double diagnosticLabFee)) diagnosticLabFee = 0;
@@ -608,7 +608,7 @@ namespace Konsulta.Win.Forms
                     DataCollection = dataCollection.Equals(4) ? "X" : dataCollection.ToString(),
                     Findings = findings,
                     Remarks = remarks,
-                    NoPlusses = NoPlusses,
+                    NoPlusses = noPlusses,
                     DateAdded = dateAdded,
                     Status = status,
                     DiagnosticLabFee = diagnosticLabFee,
@@ -683,7 +683,7 @@ namespace Konsulta.Win.Forms
             string dataCollection = gridSputum.Rows[gridSputum.CurrentCell.RowIndex].Cells["DataCollection"].Value.ToString();
             string findings = gridSputum.Rows[gridSputum.CurrentCell.RowIndex].Cells["Findings"].Value.ToString();
             string remarks = gridSputum.Rows[gridSputum.CurrentCell.RowIndex].Cells["Remarks"].Value.ToString();
-            string NoPlusses = gridSputum.Rows[gridSputum.CurrentCell.RowIndex].Cells["NoPlusses"].Value.ToString();
+            string noPlusses = gridSputum.Rows[gridSputum.CurrentCell.RowIndex].Cells["NoPlusses"].Value.ToString();
             DateTime dateAdded = Convert.ToDateTime(gridSputum.Rows[gridSputum.CurrentCell.RowIndex].Cells["DateAdded"].Value.ToString());
             string status = gridSputum.Rows[gridSputum.CurrentCell.RowIndex].Cells["Status"].Value.ToString();
             if (!double.TryParse(gridSputum.Rows[gridSputum.CurrentCell.RowIndex].Cells["DiagnosticLabFee"].Value.ToString(), out double diagnosticLabFee)) diagnosticLabFee = 0;
@@ -695,7 +695,7 @@ namespace Konsulta.Win.Forms
             txtSputReferral.Text = referralFacility;
             if (findings.Equals("1")) rbSputEssentiallyNormal.Checked = true; else rbSputWithFindings.Checked = true;
             txtSputFindingsRemarks.Text = remarks;
-            txtSputNoPlusses.Text = NoPlusses;
+            txtSputNoPlusses.Text = noPlusses;
             txtSputDateAdded.Text = dateAdded.ToString();
             cmbSputStatus.Text = status;
             txtSputFee.Text = diagnosticLabFee.ToString();
@@ -730,7 +730,7 @@ namespace Konsulta.Win.Forms
             string dataCollection;
             int findings;
             string remarks;
-            string NoPlusses;
+            string noPlusses;
             DateTime dateAdded;
             string status;
             double diagnosticLabFee;
@@ -741,7 +741,7 @@ namespace Konsulta.Win.Forms
             dataCollection = cmbSputCollection.Text;
             findings = rbSputEssentiallyNormal.Checked ? 1 : 2;
             remarks = txtSputFindingsRemarks.Text;
-            NoPlusses = txtSputNoPlusses.Text;
+            noPlusses = txtSputNoPlusses.Text;
             dateAdded = Convert.ToDateTime(txtSputDateAdded.Text);
             status = cmbSputStatus.Text;
             if (!double.TryParse(txtSputFee.Text, out diagnosticLabFee)) diagnosticLabFee = 0;
@@ -750,7 +750,7 @@ namespace Konsulta.Win.Forms
             {
                 // Argument order must match the sputum table's column order. Dates are stored as
                 // yyyy-MM-dd text.
-                _sputumDataTable.Rows.Add(id, referralFacility, labDate.ToString("yyyy-MM-dd"), dataCollection, findings, remarks, NoPlusses, dateAdded.ToString("yyyy-MM-dd"), status, diagnosticLabFee);
+                _sputumDataTable.Rows.Add(id, referralFacility, labDate.ToString("yyyy-MM-dd"), dataCollection, findings, remarks, noPlusses, dateAdded.ToString("yyyy-MM-dd"), status, diagnosticLabFee);
             }
             else
             {
@@ -762,7 +762,7 @@ namespace Konsulta.Win.Forms
                     dr["DataCollection"] = dataCollection;
                     dr["Findings"] = findings;
                     dr["Remarks"] = remarks;
-                    dr["NoPlusses"] = NoPlusses;
+                    dr["NoPlusses"] = noPlusses;
                     dr["DateAdded"] = dateAdded.ToString("yyyy-MM-dd");
                     dr["Status"] = status;
                     dr["DiagnosticLabFee"] = diagnosticLabFee;
