@@ -503,8 +503,7 @@ namespace Konsulta.Win.Forms
                 };
                 xray.Add(o);
             }
-            IList<DataService.ChestXray> result = xray;
-            return result;
+            return xray;
         }
 
         /// <summary>
