@@ -604,7 +604,7 @@ namespace Konsulta.Win.Forms
                     HciTransNo = _soap.HciTransNo,
                     ReferralFacility = referralFacility,
                     LabDate = labDate,
-                    DataCollection = dataCollection.Equals(4) ? "X" : dataCollection.ToString(),
+                    DataCollection = dataCollection.Equals((int)Models.Enums.ViewEnums.DataCollection.x) ? "X" : dataCollection.ToString(),
                     Findings = findings,
                     Remarks = remarks,
                     NoPlusses = noPlusses,
