@@ -1,15 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Autofac;
-using Konsulta.Soap.Gateway;
-using Login.Lib;
-using Notification = NotificationDialog.Lib;
-using NotificationDialog.Lib;
 
 namespace Konsulta.Win.Forms
 {

@@ -1,9 +1,4 @@
-using Autofac;
-using Konsulta.DataService;
-using Konsulta.Soap.Gateway;
-using Konsulta.Win.Models;
 using Konsulta.Win.Models.Enums;
-using Login.Lib;
 using System;
 using System.Collections.Generic;
 using System.Data;

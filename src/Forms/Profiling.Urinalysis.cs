@@ -1,9 +1,6 @@
-using Autofac;
 using Konsulta.Win.Models;
 using Konsulta.Win.Models.Enums;
 using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
