@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Konsulta.DataService;
-using Konsulta.Win.Models;
 using Konsulta.Win.Models.Enums;
-using Konsulta.Win.Services;
 
 namespace Konsulta.Win.Forms
 {
