@@ -44,9 +44,8 @@ namespace Konsulta.Win.Forms
             var findings = gridCreatinine.Rows[gridCreatinine.CurrentCell.RowIndex].Cells["Findings"].Value.ToString();
             var dateAdded = Convert.ToDateTime(gridCreatinine.Rows[gridCreatinine.CurrentCell.RowIndex].Cells["DateAdded"].Value.ToString());
             var status = gridCreatinine.Rows[gridCreatinine.CurrentCell.RowIndex].Cells["Status"].Value.ToString();
-            var fee = 0.0;
             // A fee cell that does not parse as a double is shown as 0 rather than failing.
-            if (!double.TryParse(gridCreatinine.Rows[gridCreatinine.CurrentCell.RowIndex].Cells["DiagnosticLabFee"].Value.ToString(), out fee)) fee = 0.0;
+            if (!double.TryParse(gridCreatinine.Rows[gridCreatinine.CurrentCell.RowIndex].Cells["DiagnosticLabFee"].Value.ToString(), out var fee)) fee = 0.0;
 
             txtCreaItemId.Text = itemid;
             txtCreaReferral.Text = referral;
@@ -81,9 +80,8 @@ namespace Konsulta.Win.Forms
             tabCreaListEntry.TabPages.Remove(tabCreaEntry);
             tabCreaListEntry.TabPages.Add(tabCreaList);
 
-            var itemid = 0;
             // An Id that does not parse becomes 0.
-            if (!int.TryParse(txtCreaItemId.Text, out itemid)) itemid = 0;
+            if (!int.TryParse(txtCreaItemId.Text, out var itemid)) itemid = 0;
             
             var referral = txtCreaReferral.Text;
             var labDate = dtCreaLabDate.Value;
@@ -92,8 +90,7 @@ namespace Konsulta.Win.Forms
             // use DateTime.ToString under the current culture.
             var dateAdded = Convert.ToDateTime(txtCreaDateAdded.Text);
             var status = cmbCreaStatus.Text;
-            var fee = 0.0;
-            if (!double.TryParse(txtCreaFee.Text, out fee)) fee = 0.0;
+            if (!double.TryParse(txtCreaFee.Text, out var fee)) fee = 0.0;
             
             if (creaAddUpdate == 1)
             {
@@ -207,8 +204,7 @@ namespace Konsulta.Win.Forms
                 // The grid holds the status description text. It is mapped back to the enum, and
                 // the enum name is what gets stored.
                 var status = EnumUtils.GetValueFromDescription<ViewEnums.DiagnosticStatus>(row.Cells["Status"].Value.ToString()).ToString();
-                var fee = 0.0;
-                if (!double.TryParse(row.Cells["DiagnosticLabFee"].Value.ToString(), out fee)) fee = 0.0;
+                if (!double.TryParse(row.Cells["DiagnosticLabFee"].Value.ToString(), out var fee)) fee = 0.0;
                 
                 ECG ecg = new ECG
                 {
@@ -286,8 +282,7 @@ namespace Konsulta.Win.Forms
             var remarks = gridEcg.Rows[gridEcg.CurrentCell.RowIndex].Cells["Remarks"].Value.ToString();
             var dateAdded = Convert.ToDateTime(gridEcg.Rows[gridEcg.CurrentCell.RowIndex].Cells["DateAdded"].Value.ToString());
             var status = gridEcg.Rows[gridEcg.CurrentCell.RowIndex].Cells["Status"].Value.ToString();
-            var fee = 0.0;
-            if (!double.TryParse(gridEcg.Rows[gridEcg.CurrentCell.RowIndex].Cells["DiagnosticLabFee"].Value.ToString(), out fee)) fee = 0.0;
+            if (!double.TryParse(gridEcg.Rows[gridEcg.CurrentCell.RowIndex].Cells["DiagnosticLabFee"].Value.ToString(), out var fee)) fee = 0.0;
 
             txtEcgItemId.Text = itemid;
             txtEcgReferral.Text = referral;
@@ -316,8 +311,7 @@ namespace Konsulta.Win.Forms
             tabEcgListEntry.TabPages.Remove(tabEcgEntry);
             tabEcgListEntry.TabPages.Add(tabEcgList);
 
-            var itemid = 0;
-            if (!int.TryParse(txtEcgItemId.Text, out itemid)) itemid = 0;
+            if (!int.TryParse(txtEcgItemId.Text, out var itemid)) itemid = 0;
             var referral = txtEcgReferral.Text;
             var labDate = dtEcgLabDate.Value;
             // Any state other than essentially normal is saved as 2.
@@ -325,8 +319,7 @@ namespace Konsulta.Win.Forms
             var remarks = txtEcgRemarks.Text;
             var dateAdded = Convert.ToDateTime(txtEcgDateAdded.Text);
             var status = cmbEcgStatus.Text;
-            var fee = 0.0;
-            if (!double.TryParse(txtEcgFee.Text, out fee)) fee = 0.0;
+            if (!double.TryParse(txtEcgFee.Text, out var fee)) fee = 0.0;
 
             if (ecgAddUpdate == 1)
             {
@@ -426,8 +419,7 @@ namespace Konsulta.Win.Forms
                 var impression = row.Cells["Impression"].Value.ToString();
                 var dateAdded = Convert.ToDateTime(row.Cells["DateAdded"].Value.ToString());
                 var status = EnumUtils.GetValueFromDescription<ViewEnums.DiagnosticStatus>(row.Cells["Status"].Value.ToString()).ToString();
-                var fee = 0.0;
-                if (!double.TryParse(row.Cells["DiagnosticLabFee"].Value.ToString(), out fee)) fee = 0.0;
+                if (!double.TryParse(row.Cells["DiagnosticLabFee"].Value.ToString(), out var fee)) fee = 0.0;
 
                 Papsmear paps = new Papsmear
                 {
@@ -487,8 +479,7 @@ namespace Konsulta.Win.Forms
             var impression = gridPaps.Rows[gridPaps.CurrentCell.RowIndex].Cells["Impression"].Value.ToString();
             var dateAdded = Convert.ToDateTime(gridPaps.Rows[gridPaps.CurrentCell.RowIndex].Cells["DateAdded"].Value.ToString());
             var status = gridPaps.Rows[gridPaps.CurrentCell.RowIndex].Cells["Status"].Value.ToString();
-            var fee = 0.0;
-            if (!double.TryParse(gridPaps.Rows[gridPaps.CurrentCell.RowIndex].Cells["DiagnosticLabFee"].Value.ToString(), out fee)) fee = 0.0;
+            if (!double.TryParse(gridPaps.Rows[gridPaps.CurrentCell.RowIndex].Cells["DiagnosticLabFee"].Value.ToString(), out var fee)) fee = 0.0;
             
             txtPapsItemId.Text = itemid;
             txtPapsReferral.Text = referral;
@@ -514,16 +505,14 @@ namespace Konsulta.Win.Forms
             tabPapsListEntry.TabPages.Remove(tabPapsEntry);
             tabPapsListEntry.TabPages.Add(tabPapsList);
 
-            var itemid = 0;
-            if (!int.TryParse(txtPapsItemId.Text, out itemid)) itemid = 0;
+            if (!int.TryParse(txtPapsItemId.Text, out var itemid)) itemid = 0;
             var referral = txtPapsReferral.Text;
             var labDate = dtPapsLabDate.Value;
             var findings = txtPapsFindings.Text;
             var impression = txtPapsImpression.Text;
             var dateAdded = Convert.ToDateTime(txtPapsDateAdded.Text);
             var status = cmbPapsStatus.Text;
-            var fee = 0.0;
-            if (!double.TryParse(txtPapsFee.Text, out fee)) fee = 0.0;
+            if (!double.TryParse(txtPapsFee.Text, out var fee)) fee = 0.0;
 
             if (papsAddUpdate == 1)
             {
@@ -627,8 +616,7 @@ namespace Konsulta.Win.Forms
                 var examOgttTwoHrMmol = row.Cells["ExamOgttTwoHrMmol"].Value.ToString();
                 var dateAdded = Convert.ToDateTime(row.Cells["DateAdded"].Value.ToString());
                 var status = EnumUtils.GetValueFromDescription<ViewEnums.DiagnosticStatus>(row.Cells["Status"].Value.ToString()).ToString();
-                var fee = 0.0;
-                if (!double.TryParse(row.Cells["DiagnosticLabFee"].Value.ToString(), out fee)) fee = 0.0;
+                if (!double.TryParse(row.Cells["DiagnosticLabFee"].Value.ToString(), out var fee)) fee = 0.0;
                 
                 var ogtt = new Konsulta.DataService.Ogtt
                 {
@@ -704,9 +692,8 @@ namespace Konsulta.Win.Forms
             var examOgttTwoHrMmol = gridOgtt.Rows[gridOgtt.CurrentCell.RowIndex].Cells["ExamOgttTwoHrMmol"].Value.ToString();
             var dateAdded = Convert.ToDateTime(gridOgtt.Rows[gridOgtt.CurrentCell.RowIndex].Cells["DateAdded"].Value.ToString());
             var status = gridOgtt.Rows[gridOgtt.CurrentCell.RowIndex].Cells["Status"].Value.ToString();
-            var fee = 0.0;
             // An unparseable fee is shown as 0.
-            if (!double.TryParse(gridOgtt.Rows[gridOgtt.CurrentCell.RowIndex].Cells["DiagnosticLabFee"].Value.ToString(), out fee)) fee = 0.0;
+            if (!double.TryParse(gridOgtt.Rows[gridOgtt.CurrentCell.RowIndex].Cells["DiagnosticLabFee"].Value.ToString(), out var fee)) fee = 0.0;
             
             txtOgttItemId.Text = itemid;
             txtOgttReferral.Text = referral;

@@ -469,7 +469,7 @@ namespace Konsulta.Win.Forms
             dtpMedDateDispensed.Value = Convert.ToDateTime(dateDispensed);
             txtMedDispensingPersonnel.Text = dispensingPersonnel;
             txtMedIsApplicable.Text = isApplicable;
-            txtMedDateAdded.Text = dateAdded.ToString();
+            txtMedDateAdded.Text = dateAdded;
         }
         private void BtnMedRemove_Click(object sender, EventArgs e)
         {
@@ -586,9 +586,7 @@ namespace Konsulta.Win.Forms
                 // Saving replaces rather than merges: the grid rows are collected, every medicine
                 // for the case is deleted, and then the rows are inserted again. An empty grid
                 // therefore leaves the case with no medicines.
-                IList<Konsulta.DataService.Medicine> medicines = null;
-
-                medicines = CollectMedicine();
+                var medicines = CollectMedicine();
                 _serviceFactory.KonsultaDataService.DeleteMedicine(_enlistment.HciCaseNo);
                 if (medicines.Count > 0)
                     _serviceFactory.KonsultaDataService.SaveMedicine(medicines);
