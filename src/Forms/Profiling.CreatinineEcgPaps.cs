@@ -12,17 +12,17 @@ namespace Konsulta.Win.Forms
     {
         private void BtnCreaAdd_Click(object sender, EventArgs e)
         {
-            var newRecord = 1;
+            var newId = 1;
             // The next Id is one past the largest Id in the table, not the row count. For example,
             // Ids 1, 2 and 5 give 6. An empty or missing table gives 1. Ids are unique only within
             // this table.
-            if (_creaDataTable?.Rows.Count > 0) newRecord = Convert.ToInt32(_creaDataTable.Compute("max([Id])", string.Empty)) + 1;
+            if (_creaDataTable?.Rows.Count > 0) newId = Convert.ToInt32(_creaDataTable.Compute("max([Id])", string.Empty)) + 1;
             CreaEntryCleanUp();
             btnCreaAddToList.Text = "Add";
             // Mode flag read by BtnCreaAddToList_Click: 1 appends a new row, and any other value
             // updates the row whose Id is in txtCreaItemId.
             creaAddUpdate = 1;
-            txtCreaItemId.Text = newRecord.ToString();
+            txtCreaItemId.Text = newId.ToString();
             // Removing one page and adding the other swaps which page is visible. The added page
             // goes to the end of the tab collection.
             tabCreaListEntry.TabPages.Remove(tabCreaList);
@@ -257,12 +257,12 @@ namespace Konsulta.Win.Forms
 
         private void BtnEcgAdd_Click(object sender, EventArgs e)
         {
-            var newRecord = 1;
-            if (_ecgDataTable?.Rows.Count > 0) newRecord = Convert.ToInt32(_ecgDataTable.Compute("max([Id])", string.Empty)) + 1;
+            var newId = 1;
+            if (_ecgDataTable?.Rows.Count > 0) newId = Convert.ToInt32(_ecgDataTable.Compute("max([Id])", string.Empty)) + 1;
             EcgEntryCleanUp();
             btnEcgAddToList.Text = "Add";
             ecgAddUpdate = 1;
-            txtEcgItemId.Text = newRecord.ToString();
+            txtEcgItemId.Text = newId.ToString();
             tabEcgListEntry.TabPages.Remove(tabEcgList);
             tabEcgListEntry.TabPages.Add(tabEcgEntry);
         }
@@ -454,12 +454,12 @@ namespace Konsulta.Win.Forms
         
         private void BtnPapsAdd_Click(object sender, EventArgs e)
         {
-            var newRecord = 1;
-            if (_papsDataTable?.Rows.Count > 0) newRecord = Convert.ToInt32(_papsDataTable.Compute("max([Id])", string.Empty)) + 1;
+            var newId = 1;
+            if (_papsDataTable?.Rows.Count > 0) newId = Convert.ToInt32(_papsDataTable.Compute("max([Id])", string.Empty)) + 1;
             PapsEntryCleanUp();
             btnPapsAddToList.Text = "Add";
             papsAddUpdate = 1;
-            txtPapsItemId.Text = newRecord.ToString();
+            txtPapsItemId.Text = newId.ToString();
             tabPapsListEntry.TabPages.Remove(tabPapsList);
             tabPapsListEntry.TabPages.Add(tabPapsEntry);
         }
@@ -659,13 +659,13 @@ namespace Konsulta.Win.Forms
         
         private void BtnOgttAdd_Click(object sender, EventArgs e)
         {
-            var newRecord = 1;
+            var newId = 1;
             // Same Id rule as the other tabs: max Id plus one, or 1 when the table is empty.
-            if (_ogttDataTable?.Rows.Count > 0) newRecord = Convert.ToInt32(_ogttDataTable.Compute("max([Id])", string.Empty)) + 1;
+            if (_ogttDataTable?.Rows.Count > 0) newId = Convert.ToInt32(_ogttDataTable.Compute("max([Id])", string.Empty)) + 1;
             OgttEntryCleanUp();
             btnOgttAddToList.Text = "Add";
             ogttAddUpdate = 1;
-            txtOgttItemId.Text = newRecord.ToString();
+            txtOgttItemId.Text = newId.ToString();
             tabOgttListEntry.TabPages.Remove(tabOgttList);
             tabOgttListEntry.TabPages.Add(tabOgttEntry);
         }

@@ -32,19 +32,19 @@ namespace Konsulta.Win.Forms
             if (!int.TryParse(txtOgttItemId.Text, out var id)) id = 0;
             var referral = txtOgttReferral.Text;
             var labDate = dtOgttLabDate.Value;
-            var mg1 = txtOgttFastingMg.Text;
-            var mmol1 = txtOgttFastingMmol.Text;
-            var mg2 = txtOgttOneHrMg.Text;
-            var mmol2 = txtOgttOneHrMmol.Text;
-            var mg3 = txtOgttTwoHrMg.Text;
-            var mmol3 = txtOgttTwoHrMmol.Text;
+            var examFastingMg = txtOgttFastingMg.Text;
+            var examFastingMmol = txtOgttFastingMmol.Text;
+            var examOgttOneHrMg = txtOgttOneHrMg.Text;
+            var examOgttOneHrMmol = txtOgttOneHrMmol.Text;
+            var examOgttTwoHrMg = txtOgttTwoHrMg.Text;
+            var examOgttTwoHrMmol = txtOgttTwoHrMmol.Text;
             var dateAdded = Convert.ToDateTime(txtOgttDateAdded.Text);
             var status = cmbOgttStatus.Text;
             if (!double.TryParse(txtOgttFee.Text, out var fee)) fee = 0;
 
             if (ogttAddUpdate == 1) //Add
             {
-                _ogttDataTable.Rows.Add(id, referral, labDate.ToString("yyyy-MM-dd"), mg1, mmol1, mg2, mmol2, mg3, mmol3, dateAdded.ToString("yyyy-MM-dd"), status, fee);
+                _ogttDataTable.Rows.Add(id, referral, labDate.ToString("yyyy-MM-dd"), examFastingMg, examFastingMmol, examOgttOneHrMg, examOgttOneHrMmol, examOgttTwoHrMg, examOgttTwoHrMmol, dateAdded.ToString("yyyy-MM-dd"), status, fee);
             }
             else //Edit
             {
@@ -53,12 +53,12 @@ namespace Konsulta.Win.Forms
                 {
                     r["ReferralFacility"] = referral;
                     r["LabDate"] = labDate.ToString("yyyy-MM-dd");
-                    r["ExamFastingMg"] = mg1;
-                    r["ExamFastingMmol"] = mmol1;
-                    r["ExamOgttOneHrMg"] = mg2;
-                    r["ExamOgttOneHrMmol"] = mmol2;
-                    r["ExamOgttTwoHrMg"] = mg3;
-                    r["ExamOgttTwoHrMmol"] = mmol3;
+                    r["ExamFastingMg"] = examFastingMg;
+                    r["ExamFastingMmol"] = examFastingMmol;
+                    r["ExamOgttOneHrMg"] = examOgttOneHrMg;
+                    r["ExamOgttOneHrMmol"] = examOgttOneHrMmol;
+                    r["ExamOgttTwoHrMg"] = examOgttTwoHrMg;
+                    r["ExamOgttTwoHrMmol"] = examOgttTwoHrMmol;
                     r["DateAdded"] = dateAdded.ToString("yyyy-MM-dd");
                     r["Status"] = status;
                     r["DiagnosticLabFee"] = fee;
@@ -82,9 +82,9 @@ namespace Konsulta.Win.Forms
             tabDiagnosticHolder.TabPages.Add(tabFobt);
 
             cmbFobtPhysicianRecommendtation.Items.Clear();
-            foreach (ViewEnums.YesNoNone row in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
+            foreach (ViewEnums.YesNoNone option in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
             {
-                cmbFobtPhysicianRecommendtation.Items.Add(row);
+                cmbFobtPhysicianRecommendtation.Items.Add(option);
             }
             cmbFobtPhysicianRecommendtation.SelectedIndex = 0;
 
@@ -270,9 +270,9 @@ namespace Konsulta.Win.Forms
             tabDiagnosticHolder.TabPages.Add(tabPpdt);
 
             cmbPpdtPhysicianRecommendtation.Items.Clear();
-            foreach (ViewEnums.YesNoNone row in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
+            foreach (ViewEnums.YesNoNone option in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
             {
-                cmbPpdtPhysicianRecommendtation.Items.Add(row);
+                cmbPpdtPhysicianRecommendtation.Items.Add(option);
             }
             cmbPpdtPhysicianRecommendtation.SelectedIndex = 0;
 
@@ -460,9 +460,9 @@ namespace Konsulta.Win.Forms
             tabDiagnosticHolder.TabPages.Add(tabHbA1c);
 
             cmbHbPhysicianRecommendtation.Items.Clear();
-            foreach (ViewEnums.YesNoNone row in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
+            foreach (ViewEnums.YesNoNone option in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
             {
-                cmbHbPhysicianRecommendtation.Items.Add(row);
+                cmbHbPhysicianRecommendtation.Items.Add(option);
             }
             cmbHbPhysicianRecommendtation.SelectedIndex = 0;
 
@@ -647,9 +647,9 @@ namespace Konsulta.Win.Forms
             tabDiagnosticHolder.TabPages.Add(tabDiagOth);
 
             cmbOthPhysicianRecommendtation.Items.Clear();
-            foreach (ViewEnums.YesNoNone row in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
+            foreach (ViewEnums.YesNoNone option in Enum.GetValues(typeof(ViewEnums.YesNoNone)))
             {
-                cmbOthPhysicianRecommendtation.Items.Add(row);
+                cmbOthPhysicianRecommendtation.Items.Add(option);
             }
             cmbOthPhysicianRecommendtation.SelectedIndex = 0;
 

@@ -86,16 +86,16 @@ namespace Konsulta.Win.Forms
 
         private void BtnDiagOthAdd_Click(object sender, EventArgs e)
         {
-            var itemCount = 1;
+            var newId = 1;
             if (_othExamDataTable?.Rows.Count > 0)
-                itemCount = Convert.ToInt32(_othExamDataTable.Compute("max([Id])", string.Empty)) + 1;
+                newId = Convert.ToInt32(_othExamDataTable.Compute("max([Id])", string.Empty)) + 1;
 
             // Cleanup empties txtDiagOthItemId, so the new Id has to be written after it.
             OtherDiagEntryCleanUp();
             btnDiagOthAddToList.Text = "Add";
             // 1 marks an add and 2 an update; BtnDiagOthAddToList_Click branches on this value.
             othExamAddUpdate = 1;
-            txtDiagOthItemId.Text = itemCount.ToString();
+            txtDiagOthItemId.Text = newId.ToString();
             // The list and entry pages are swapped so that only one of them is shown at a time.
             tabDiagOthListEntry.TabPages.Remove(tabDiagOthList);
             tabDiagOthListEntry.TabPages.Add(tabDiagOthEntry);
@@ -146,7 +146,7 @@ namespace Konsulta.Win.Forms
             tabDiagOthListEntry.TabPages.Add(tabDiagOthList);
 
             // A non-numeric Id becomes 0.
-            if (!int.TryParse(txtDiagOthItemId.Text, out int itemCount)) itemCount = 0;
+            if (!int.TryParse(txtDiagOthItemId.Text, out int itemId)) itemId = 0;
             var referral = txtDiagOthReferral.Text;
             var labDate = dtDiagOthLabDate.Value;
             var othExam = txtDiagOthExam.Text;
@@ -161,7 +161,7 @@ namespace Konsulta.Win.Forms
                 // The values are positional and must follow the table's column order, with Id
                 // first. Dates are stored as yyyy-MM-dd text, so the time of day in the date-added
                 // field is dropped.
-                _othExamDataTable.Rows.Add(itemCount, referral, labDate.ToString("yyyy-MM-dd"), othExam, findings, dateAdded.ToString("yyyy-MM-dd"), status, labFee);
+                _othExamDataTable.Rows.Add(itemId, referral, labDate.ToString("yyyy-MM-dd"), othExam, findings, dateAdded.ToString("yyyy-MM-dd"), status, labFee);
             }
             else
             {
@@ -267,7 +267,7 @@ namespace Konsulta.Win.Forms
                 if (!double.TryParse(row.Cells["ActualUnitPrice"].Value.ToString(), out double unitPrice)) unitPrice = 0;
                 if (!double.TryParse(row.Cells["TotalAmtPrice"].Value.ToString(), out double totalAmount)) totalAmount = 0;
 
-                if (!int.TryParse(row.Cells["InstructionQuantity"].Value.ToString(), out int intructionQty)) intructionQty = 0;
+                if (!int.TryParse(row.Cells["InstructionQuantity"].Value.ToString(), out int instructionQty)) instructionQty = 0;
                 var instructionStrength = row.Cells["InstructionStrength"].Value.ToString();
                 var instructionFrequency = row.Cells["InstructionFrequency"].Value.ToString();
                 var prescPhysician = row.Cells["PrescribingPhysician"].Value.ToString();
@@ -295,7 +295,7 @@ namespace Konsulta.Win.Forms
                     Quantity = quantity,
                     ActualUnitPrice = unitPrice,
                     TotalAmtPrice = totalAmount,
-                    InstructionQuantity = intructionQty,
+                    InstructionQuantity = instructionQty,
                     InstructionStrength = instructionStrength,
                     InstructionFrequency = instructionFrequency,
                     PrescribingPhysician = prescPhysician,
@@ -386,17 +386,17 @@ namespace Konsulta.Win.Forms
         }
         private void BtnMedAdd_Click(object sender, EventArgs e)
         {
-            var itemCount = 1;
+            var newId = 1;
             // The Id is one more than the highest existing Id, as in BtnDiagOthAdd_Click; an empty
             // table starts at 1.
             if (_medicineDataTable?.Rows.Count > 0)
-                itemCount = Convert.ToInt32(_medicineDataTable.Compute("max([Id])", string.Empty)) + 1;
+                newId = Convert.ToInt32(_medicineDataTable.Compute("max([Id])", string.Empty)) + 1;
 
             // Cleanup empties txtMedItemId, so the Id is set after it.
             MedicineEntryCleanUp();
             btnMedAddToList.Text = "Add";
             medicineAddUpdate = 1;
-            txtMedItemId.Text = itemCount.ToString();
+            txtMedItemId.Text = newId.ToString();
             tabMedListEntry.TabPages.Remove(tabMedList);
             tabMedListEntry.TabPages.Add(tabMedEntry);
         }
@@ -492,7 +492,7 @@ namespace Konsulta.Win.Forms
             tabMedListEntry.TabPages.Add(tabMedList);
 
             // A non-numeric Id becomes 0.
-            if (!int.TryParse(txtMedItemId.Text, out int itemCount)) itemCount = 0;
+            if (!int.TryParse(txtMedItemId.Text, out int itemId)) itemId = 0;
             var category = txtMedCategory.Text;
             var drugCode = txtMedDrugCode.Text;
             var genericCode = txtMedGenCode.Text;
@@ -525,7 +525,7 @@ namespace Konsulta.Win.Forms
             {
                 // The values are positional and must follow the table's column order, with Id
                 // first. Date columns are written as yyyy-MM-dd text.
-                _medicineDataTable.Rows.Add(itemCount, category, drugCode, genericCode, saltCode, strengthCode, formCode,
+                _medicineDataTable.Rows.Add(itemId, category, drugCode, genericCode, saltCode, strengthCode, formCode,
                     unitCode, packageCode, otherMedicine, route, quantity, unitPrice, totalAmount,
                     instructionQty, instructionStrength, instructionFrequency, prescPhysician,
                     isDispensed, dateDispensed.ToString("yyyy-MM-dd"), dispensingPersonnel, isApplicable, dateAdded.ToString("yyyy-MM-dd"));
