@@ -21,7 +21,7 @@ namespace Konsulta.Win.Forms
             btnCreaAddToList.Text = "Add";
             // Mode flag read by BtnCreaAddToList_Click: 1 appends a new row, and any other value
             // updates the row whose Id is in txtCreaItemId.
-            creaAddUpdate = 1;
+            creaAddUpdate = (int)ViewEnums.AddUpdate.Add;
             txtCreaItemId.Text = newId.ToString();
             // Removing one page and adding the other swaps which page is visible. The added page
             // goes to the end of the tab collection.
@@ -35,7 +35,7 @@ namespace Konsulta.Win.Forms
             tabCreaListEntry.TabPages.Remove(tabCreaList);
             tabCreaListEntry.TabPages.Add(tabCreaEntry);
             btnCreaAddToList.Text = "Update";
-            creaAddUpdate = 2;
+            creaAddUpdate = (int)ViewEnums.AddUpdate.Edit;
 
             // Cells[0] is the Id column. It stays in the row even though the grid hides it.
             var itemid = gridCreatinine.Rows[gridCreatinine.CurrentCell.RowIndex].Cells[0].Value.ToString();
@@ -92,7 +92,7 @@ namespace Konsulta.Win.Forms
             var status = cmbCreaStatus.Text;
             if (!double.TryParse(txtCreaFee.Text, out var fee)) fee = 0.0;
             
-            if (creaAddUpdate == 1)
+            if (creaAddUpdate == (int)ViewEnums.AddUpdate.Add)
             {
                 // The value order must match the column order created by the model's
                 // InitializeDataTable: Id, referral, lab date, findings, date added, status, fee.
@@ -261,7 +261,7 @@ namespace Konsulta.Win.Forms
             if (_ecgDataTable?.Rows.Count > 0) newId = Convert.ToInt32(_ecgDataTable.Compute("max([Id])", string.Empty)) + 1;
             EcgEntryCleanUp();
             btnEcgAddToList.Text = "Add";
-            ecgAddUpdate = 1;
+            ecgAddUpdate = (int)ViewEnums.AddUpdate.Add;
             txtEcgItemId.Text = newId.ToString();
             tabEcgListEntry.TabPages.Remove(tabEcgList);
             tabEcgListEntry.TabPages.Add(tabEcgEntry);
@@ -273,7 +273,7 @@ namespace Konsulta.Win.Forms
             tabEcgListEntry.TabPages.Remove(tabEcgList);
             tabEcgListEntry.TabPages.Add(tabEcgEntry);
             btnEcgAddToList.Text = "Update";
-            ecgAddUpdate = 2;
+            ecgAddUpdate = (int)ViewEnums.AddUpdate.Edit;
 
             var itemid = gridEcg.Rows[gridEcg.CurrentCell.RowIndex].Cells[0].Value.ToString();
             var referral = gridEcg.Rows[gridEcg.CurrentCell.RowIndex].Cells["ReferralFacility"].Value.ToString();
@@ -321,7 +321,7 @@ namespace Konsulta.Win.Forms
             var status = cmbEcgStatus.Text;
             if (!double.TryParse(txtEcgFee.Text, out var fee)) fee = 0.0;
 
-            if (ecgAddUpdate == 1)
+            if (ecgAddUpdate == (int)ViewEnums.AddUpdate.Add)
             {
                 // The value order must match the ECG table columns: Id, referral, lab date,
                 // findings, remarks, date added, status, fee.
@@ -458,7 +458,7 @@ namespace Konsulta.Win.Forms
             if (_papsDataTable?.Rows.Count > 0) newId = Convert.ToInt32(_papsDataTable.Compute("max([Id])", string.Empty)) + 1;
             PapsEntryCleanUp();
             btnPapsAddToList.Text = "Add";
-            papsAddUpdate = 1;
+            papsAddUpdate = (int)ViewEnums.AddUpdate.Add;
             txtPapsItemId.Text = newId.ToString();
             tabPapsListEntry.TabPages.Remove(tabPapsList);
             tabPapsListEntry.TabPages.Add(tabPapsEntry);
@@ -470,7 +470,7 @@ namespace Konsulta.Win.Forms
             tabPapsListEntry.TabPages.Remove(tabPapsList);
             tabPapsListEntry.TabPages.Add(tabPapsEntry);
             btnPapsAddToList.Text = "Update";
-            papsAddUpdate = 2;
+            papsAddUpdate = (int)ViewEnums.AddUpdate.Edit;
 
             var itemid = gridPaps.Rows[gridPaps.CurrentCell.RowIndex].Cells[0].Value.ToString();
             var referral = gridPaps.Rows[gridPaps.CurrentCell.RowIndex].Cells["ReferralFacility"].Value.ToString();
@@ -514,7 +514,7 @@ namespace Konsulta.Win.Forms
             var status = cmbPapsStatus.Text;
             if (!double.TryParse(txtPapsFee.Text, out var fee)) fee = 0.0;
 
-            if (papsAddUpdate == 1)
+            if (papsAddUpdate == (int)ViewEnums.AddUpdate.Add)
             {
                 // The value order must match the Pap smear table columns: Id, referral, lab date,
                 // findings, impression, date added, status, fee.
@@ -664,7 +664,7 @@ namespace Konsulta.Win.Forms
             if (_ogttDataTable?.Rows.Count > 0) newId = Convert.ToInt32(_ogttDataTable.Compute("max([Id])", string.Empty)) + 1;
             OgttEntryCleanUp();
             btnOgttAddToList.Text = "Add";
-            ogttAddUpdate = 1;
+            ogttAddUpdate = (int)ViewEnums.AddUpdate.Add;
             txtOgttItemId.Text = newId.ToString();
             tabOgttListEntry.TabPages.Remove(tabOgttList);
             tabOgttListEntry.TabPages.Add(tabOgttEntry);
@@ -678,7 +678,7 @@ namespace Konsulta.Win.Forms
             btnOgttAddToList.Text = "Update";
             // An update mode of 2 tells the OGTT add-to-list handler to overwrite the row with
             // this Id.
-            ogttAddUpdate = 2;
+            ogttAddUpdate = (int)ViewEnums.AddUpdate.Edit;
             
             // Cells[0] is the hidden Id column that SetOgttGridDataSource hides.
             var itemid = gridOgtt.Rows[gridOgtt.CurrentCell.RowIndex].Cells[0].Value.ToString();

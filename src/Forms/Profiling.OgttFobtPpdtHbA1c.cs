@@ -42,7 +42,7 @@ namespace Konsulta.Win.Forms
             var status = cmbOgttStatus.Text;
             if (!double.TryParse(txtOgttFee.Text, out var fee)) fee = 0;
 
-            if (ogttAddUpdate == 1) //Add
+            if (ogttAddUpdate == (int)ViewEnums.AddUpdate.Add) //Add
             {
                 _ogttDataTable.Rows.Add(id, referral, labDate.ToString("yyyy-MM-dd"), examFastingMg, examFastingMmol, examOgttOneHrMg, examOgttOneHrMmol, examOgttTwoHrMg, examOgttTwoHrMmol, dateAdded.ToString("yyyy-MM-dd"), status, fee);
             }
@@ -236,7 +236,7 @@ namespace Konsulta.Win.Forms
             var status = cmbFobtStatus.Text;
             if (!double.TryParse(txtFobtFee.Text, out var fee)) fee = 0;
 
-            if (fobtAddUpdate == 1) //Add
+            if (fobtAddUpdate == (int)ViewEnums.AddUpdate.Add) //Add
             {
                 _fobtDataTable.Rows.Add(id, referral, labDate.ToString("yyyy-MM-dd"), findings, dateAdded.ToString("yyyy-MM-dd"), status, fee);
             }
@@ -426,7 +426,7 @@ namespace Konsulta.Win.Forms
             var status = cmbPpdtStatus.Text;
             if (!double.TryParse(txtPpdtFee.Text, out var fee)) fee = 0;
 
-            if (ppdtAddUpdate == 1) //Add
+            if (ppdtAddUpdate == (int)ViewEnums.AddUpdate.Add) //Add
             {
                 _ppdtDataTable.Rows.Add(id, referral, labDate.ToString("yyyy-MM-dd"), findings, dateAdded.ToString("yyyy-MM-dd"), status, fee);
             }
@@ -613,7 +613,7 @@ namespace Konsulta.Win.Forms
             var status = cmbHbStatus.Text;
             if (!double.TryParse(txtHbFee.Text, out var fee)) fee = 0;
 
-            if (hbA1cAddUpdate == 1) //Add
+            if (hbA1cAddUpdate == (int)ViewEnums.AddUpdate.Add) //Add
             {
                 _hbA1cDataTable.Rows.Add(id, referral, labDate.ToString("yyyy-MM-dd"), findings, dateAdded.ToString("yyyy-MM-dd"), status, fee);
             }

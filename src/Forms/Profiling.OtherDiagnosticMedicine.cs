@@ -94,7 +94,7 @@ namespace Konsulta.Win.Forms
             OtherDiagEntryCleanUp();
             btnDiagOthAddToList.Text = "Add";
             // 1 marks an add and 2 an update; BtnDiagOthAddToList_Click branches on this value.
-            othExamAddUpdate = 1;
+            othExamAddUpdate = (int)ViewEnums.AddUpdate.Add;
             txtDiagOthItemId.Text = newId.ToString();
             // The list and entry pages are swapped so that only one of them is shown at a time.
             tabDiagOthListEntry.TabPages.Remove(tabDiagOthList);
@@ -107,7 +107,7 @@ namespace Konsulta.Win.Forms
             tabDiagOthListEntry.TabPages.Remove(tabDiagOthList);
             tabDiagOthListEntry.TabPages.Add(tabDiagOthEntry);
             btnDiagOthAddToList.Text = "Update";
-            othExamAddUpdate = 2;
+            othExamAddUpdate = (int)ViewEnums.AddUpdate.Edit;
             // Cells[0] holds the Id. BtnDiagOthAddToList_Click uses it to find the row to update.
             var id = gridDiagOth.Rows[gridDiagOth.CurrentCell.RowIndex].Cells[0].Value.ToString();
             var referral = gridDiagOth.Rows[gridDiagOth.CurrentCell.RowIndex].Cells["ReferralFacility"].Value.ToString();
@@ -156,7 +156,7 @@ namespace Konsulta.Win.Forms
             if (!double.TryParse(txtDiagOthFee.Text, out double labFee)) labFee = 0;
 
             // Any value other than 1 is treated as an update.
-            if (othExamAddUpdate == 1)
+            if (othExamAddUpdate == (int)ViewEnums.AddUpdate.Add)
             {
                 // The values are positional and must follow the table's column order, with Id
                 // first. Dates are stored as yyyy-MM-dd text, so the time of day in the date-added
@@ -395,7 +395,7 @@ namespace Konsulta.Win.Forms
             // Cleanup empties txtMedItemId, so the Id is set after it.
             MedicineEntryCleanUp();
             btnMedAddToList.Text = "Add";
-            medicineAddUpdate = 1;
+            medicineAddUpdate = (int)ViewEnums.AddUpdate.Add;
             txtMedItemId.Text = newId.ToString();
             tabMedListEntry.TabPages.Remove(tabMedList);
             tabMedListEntry.TabPages.Add(tabMedEntry);
@@ -407,7 +407,7 @@ namespace Konsulta.Win.Forms
             tabMedListEntry.TabPages.Remove(tabMedList);
             tabMedListEntry.TabPages.Add(tabMedEntry);
             btnMedAddToList.Text = "Update";
-            medicineAddUpdate = 2;
+            medicineAddUpdate = (int)ViewEnums.AddUpdate.Edit;
             var id = gridMedicine.Rows[gridMedicine.CurrentCell.RowIndex].Cells[0].Value.ToString();
             var category = gridMedicine.Rows[gridMedicine.CurrentCell.RowIndex].Cells["Category"].Value.ToString();
             var drugCode = gridMedicine.Rows[gridMedicine.CurrentCell.RowIndex].Cells["DrugCode"].Value.ToString();
@@ -521,7 +521,7 @@ namespace Konsulta.Win.Forms
             var isApplicable = txtMedIsApplicable.Text;
             var dateAdded = Convert.ToDateTime(txtMedDateAdded.Text);
 
-            if (medicineAddUpdate == 1)
+            if (medicineAddUpdate == (int)ViewEnums.AddUpdate.Add)
             {
                 // The values are positional and must follow the table's column order, with Id
                 // first. Date columns are written as yyyy-MM-dd text.
