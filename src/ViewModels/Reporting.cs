@@ -146,7 +146,7 @@ namespace Konsulta.Win.ViewModels
             // is simply whatever the serializer does with a null member.
             var xmlData = XmlConvert.SerializeObject(_pcb);
 
-            var result = _serviceFactory.KonsultaSoapGateway.ValidateReport(xmlData, "1");
+            _serviceFactory.KonsultaSoapGateway.ValidateReport(xmlData, "1");
         }
 
         /// <summary>
