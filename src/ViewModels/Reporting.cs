@@ -1183,24 +1183,24 @@ namespace Konsulta.Win.ViewModels
         /// </summary>
         private void CollectCreatinines(int index)
         {
-            var ceratinines = _serviceFactory.KonsultaDataService.GetCreatinine(_soapTransNo);
-            var ceratinineLists = new List<Konsulta.Soap.Gateway.Models.Creatinine>();
-            foreach (var ceratinine in ceratinines)
+            var creatinines = _serviceFactory.KonsultaDataService.GetCreatinine(_soapTransNo);
+            var creatinineLists = new List<Konsulta.Soap.Gateway.Models.Creatinine>();
+            foreach (var creatinine in creatinines)
             {
-                ceratinineLists.Add(new Konsulta.Soap.Gateway.Models.Creatinine()
+                creatinineLists.Add(new Konsulta.Soap.Gateway.Models.Creatinine()
                 {
-                    ReferralFacility = ceratinine.ReferralFacility,
-                    LabDate = ceratinine.LabDate.ToString("yyyy-MM-dd"),
-                    Findings = ceratinine.Findings,
-                    DateAdded = ceratinine.DateAdded.ToString("yyyy-MM-dd"),
-                    Status = ceratinine.Status,
-                    DiagnosticLabFee = ceratinine.DiagnosticLabFee.ToString(),
-                    ReportStatus = ceratinine.ReportStatus,
-                    DeficiencyRemarks = ceratinine.DeficiencyRemarks
+                    ReferralFacility = creatinine.ReferralFacility,
+                    LabDate = creatinine.LabDate.ToString("yyyy-MM-dd"),
+                    Findings = creatinine.Findings,
+                    DateAdded = creatinine.DateAdded.ToString("yyyy-MM-dd"),
+                    Status = creatinine.Status,
+                    DiagnosticLabFee = creatinine.DiagnosticLabFee.ToString(),
+                    ReportStatus = creatinine.ReportStatus,
+                    DeficiencyRemarks = creatinine.DeficiencyRemarks
                 });
             }
             _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Creatinines = new Konsulta.Soap.Gateway.Models.Creatinines(); ;
-            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Creatinines.Creatinine = ceratinineLists.ToArray();
+            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Creatinines.Creatinine = creatinineLists.ToArray();
         }
 
         /// <summary>
