@@ -347,17 +347,17 @@ namespace Konsulta.Win.ViewModels
         /// </summary>
         private void CollectSocHist(int index)
         {
-            var histories = _serviceFactory.KonsultaDataService.GetSocialHistory(_profileTransNo);
+            var history = _serviceFactory.KonsultaDataService.GetSocialHistory(_profileTransNo);
             _pcb.Profiling.Profile[index].SocHist = new SocHist()
             {
-                IsSmoker = histories?.IsSmoker,
-                NoCigpk = histories?.NoCigPk.ToString(),
-                IsAdrinker = histories?.IsDrinker,
-                NoBottles = histories?.NoBottles.ToString(),
-                IllDrugUser = histories?.IllDrugUser,
-                IsSexuallyActive = histories?.IsSexuallyActive,
-                ReportStatus = histories?.ReportStatus,
-                DeficiencyRemarks = histories?.DeficiencyRemarks
+                IsSmoker = history?.IsSmoker,
+                NoCigpk = history?.NoCigPk.ToString(),
+                IsAdrinker = history?.IsDrinker,
+                NoBottles = history?.NoBottles.ToString(),
+                IllDrugUser = history?.IllDrugUser,
+                IsSexuallyActive = history?.IsSexuallyActive,
+                ReportStatus = history?.ReportStatus,
+                DeficiencyRemarks = history?.DeficiencyRemarks
             };
         }
 
@@ -416,23 +416,23 @@ namespace Konsulta.Win.ViewModels
         /// </summary>
         private void CollectMenstrual(int index)
         {
-            var histories = _serviceFactory.KonsultaDataService.GetMenstrualHistory(_profileTransNo);
-            if (histories != null)
+            var history = _serviceFactory.KonsultaDataService.GetMenstrualHistory(_profileTransNo);
+            if (history != null)
             {
                 _pcb.Profiling.Profile[index].MensHist = new MensHist()
                 {
-                    MenarchePeriod = histories.MenarchePeriod.ToString(),
-                    LastMensPeriod = histories.LastMensPeriod.ToString(),
-                    PeriodDuration = histories.PeriodDuration.ToString(),
-                    MensInterval = histories.MensInterval.ToString(),
-                    PadsPerDay = histories.PadsPerDay.ToString(),
-                    OnsetSexIc = histories.OnsetSexIc.ToString(),
-                    BirthCtrlMethod = histories.BirthCtrlMethod,
-                    IsMenopause = histories.IsMenopaus,
-                    MenopauseAge = histories.MenopauseAge.ToString(),
-                    IsApplicable = histories.IsApplicable,
-                    ReportStatus = histories.ReportStatus,
-                    DeficiencyRemarks = histories.DeficiencyRemarks
+                    MenarchePeriod = history.MenarchePeriod.ToString(),
+                    LastMensPeriod = history.LastMensPeriod.ToString(),
+                    PeriodDuration = history.PeriodDuration.ToString(),
+                    MensInterval = history.MensInterval.ToString(),
+                    PadsPerDay = history.PadsPerDay.ToString(),
+                    OnsetSexIc = history.OnsetSexIc.ToString(),
+                    BirthCtrlMethod = history.BirthCtrlMethod,
+                    IsMenopause = history.IsMenopaus,
+                    MenopauseAge = history.MenopauseAge.ToString(),
+                    IsApplicable = history.IsApplicable,
+                    ReportStatus = history.ReportStatus,
+                    DeficiencyRemarks = history.DeficiencyRemarks
                 };
             }
             else
@@ -463,23 +463,23 @@ namespace Konsulta.Win.ViewModels
         /// </summary>
         private void CollectPregHist(int index)
         {
-            var histories = _serviceFactory.KonsultaDataService.GetPregnancyHistory(_profileTransNo);
-            if (histories != null)
+            var history = _serviceFactory.KonsultaDataService.GetPregnancyHistory(_profileTransNo);
+            if (history != null)
             {
                 _pcb.Profiling.Profile[index].PregHist = new PregHist()
                 {
-                    PregCnt = histories.PregCnt.ToString(),
-                    DeliveryCnt = histories.DeliveryCnt.ToString(),
-                    DeliveryTyp = histories.DeliveryTyp,
-                    FullTermCnt = histories.FullTermCnt.ToString(),
-                    PrematureCnt = histories.PrematureCnt.ToString(),
-                    AbortionCnt = histories.AbortionCnt.ToString(),
-                    LivChildrenCnt = histories.LivChildrenCnt.ToString(),
-                    WPregIndhyp = histories.WPregIndhyp,
-                    WFamPlan = histories.WFamPlan,
-                    IsApplicable = histories.IsApplicable,
-                    ReportStatus = histories.pReportStatus,
-                    DeficiencyRemarks = histories.DeficiencyRemarks
+                    PregCnt = history.PregCnt.ToString(),
+                    DeliveryCnt = history.DeliveryCnt.ToString(),
+                    DeliveryTyp = history.DeliveryTyp,
+                    FullTermCnt = history.FullTermCnt.ToString(),
+                    PrematureCnt = history.PrematureCnt.ToString(),
+                    AbortionCnt = history.AbortionCnt.ToString(),
+                    LivChildrenCnt = history.LivChildrenCnt.ToString(),
+                    WPregIndhyp = history.WPregIndhyp,
+                    WFamPlan = history.WFamPlan,
+                    IsApplicable = history.IsApplicable,
+                    ReportStatus = history.pReportStatus,
+                    DeficiencyRemarks = history.DeficiencyRemarks
 
                 };
             }
@@ -511,31 +511,31 @@ namespace Konsulta.Win.ViewModels
         /// </summary>
         private void CollectProfilePhysicalExam(int index)
         {
-            var exams = _serviceFactory.KonsultaDataService.GetPhysicalExam(_profileTransNo);
+            var exam = _serviceFactory.KonsultaDataService.GetPhysicalExam(_profileTransNo);
             // Both the ternary and the ?. forms give null for a missing exam. When an exam exists,
             // each value is converted with its default ToString.
             _pcb.Profiling.Profile[index].PePert = new PePert()
             {
-                Systolic = exams != null ? exams.Systolic.ToString() : null,
-                Diastolic = exams != null ? exams.Diastolic.ToString() : null,
-                Hr = exams != null ? exams.Hr.ToString() : null,
-                Rr = exams != null ? exams.Rr.ToString() : null,
-                Temp = exams != null ? exams.Temp.ToString() : null,
-                Height = exams != null ? exams.Height.ToString() : null,
-                Weight = exams != null ? exams.Weight.ToString() : null,
-                BMI = exams != null ? exams.BMI.ToString() : null,
-                ZScore = exams?.ZScore.ToString(),
-                LeftVision = exams?.LeftVision.ToString(),
-                RightVision = exams?.RightVision.ToString(),
-                Length = exams?.Length.ToString(),
-                HeadCirc = exams != null ? exams.HeadCirc.ToString() : null,
-                SkinfoldThickness = exams != null ? exams.SkinfoldThickness.ToString() : null,
-                Waist = exams != null ? exams.Waist.ToString() : null,
-                Hip = exams != null ? exams.Hip.ToString() : null,
-                Limbs = exams != null ? exams.Limbs.ToString() : null,
-                MidUpperArmCirc = exams != null ? exams.MidUpperArmCirc.ToString() : null,
-                ReportStatus = exams?.ReportStatus,
-                DeficiencyRemarks = exams?.DeficiencyRemarks
+                Systolic = exam != null ? exam.Systolic.ToString() : null,
+                Diastolic = exam != null ? exam.Diastolic.ToString() : null,
+                Hr = exam != null ? exam.Hr.ToString() : null,
+                Rr = exam != null ? exam.Rr.ToString() : null,
+                Temp = exam != null ? exam.Temp.ToString() : null,
+                Height = exam != null ? exam.Height.ToString() : null,
+                Weight = exam != null ? exam.Weight.ToString() : null,
+                BMI = exam != null ? exam.BMI.ToString() : null,
+                ZScore = exam?.ZScore.ToString(),
+                LeftVision = exam?.LeftVision.ToString(),
+                RightVision = exam?.RightVision.ToString(),
+                Length = exam?.Length.ToString(),
+                HeadCirc = exam != null ? exam.HeadCirc.ToString() : null,
+                SkinfoldThickness = exam != null ? exam.SkinfoldThickness.ToString() : null,
+                Waist = exam != null ? exam.Waist.ToString() : null,
+                Hip = exam != null ? exam.Hip.ToString() : null,
+                Limbs = exam != null ? exam.Limbs.ToString() : null,
+                MidUpperArmCirc = exam != null ? exam.MidUpperArmCirc.ToString() : null,
+                ReportStatus = exam?.ReportStatus,
+                DeficiencyRemarks = exam?.DeficiencyRemarks
             };
         }
 
@@ -728,29 +728,29 @@ namespace Konsulta.Win.ViewModels
         /// </summary>
         private void CollectSoapPhysicalExam(int index)
         {
-            var exams = _serviceFactory.KonsultaDataService.GetPhysicalExam(_profileTransNo);
+            var exam = _serviceFactory.KonsultaDataService.GetPhysicalExam(_profileTransNo);
             _pcb.Soaps.Soap[index].PePert = new PePert()
             {
-                Systolic = exams != null ? exams.Systolic.ToString() : null,
-                Diastolic = exams != null ? exams.Diastolic.ToString() : null,
-                Hr = exams != null ? exams.Hr.ToString() : null,
-                Rr = exams != null ? exams.Rr.ToString() : null,
-                Temp = exams != null ? exams.Temp.ToString() : null,
-                Height = exams != null ? exams.Height.ToString() : null,
-                Weight = exams != null ? exams.Weight.ToString() : null,
-                BMI = exams != null ? exams.BMI.ToString() : null,
-                ZScore = exams?.ZScore.ToString(),
-                LeftVision = exams?.LeftVision.ToString(),
-                RightVision = exams?.RightVision.ToString(),
-                Length = exams?.Length.ToString(),
-                HeadCirc = exams != null ? exams.HeadCirc.ToString() : null,
-                SkinfoldThickness = exams != null ? exams.SkinfoldThickness.ToString() : null,
-                Waist = exams != null ? exams.Waist.ToString() : null,
-                Hip = exams != null ? exams.Hip.ToString() : null,
-                Limbs = exams != null ? exams.Limbs.ToString() : null,
-                MidUpperArmCirc = exams != null ? exams.MidUpperArmCirc.ToString() : null,
-                ReportStatus = exams?.ReportStatus,
-                DeficiencyRemarks = exams?.DeficiencyRemarks
+                Systolic = exam != null ? exam.Systolic.ToString() : null,
+                Diastolic = exam != null ? exam.Diastolic.ToString() : null,
+                Hr = exam != null ? exam.Hr.ToString() : null,
+                Rr = exam != null ? exam.Rr.ToString() : null,
+                Temp = exam != null ? exam.Temp.ToString() : null,
+                Height = exam != null ? exam.Height.ToString() : null,
+                Weight = exam != null ? exam.Weight.ToString() : null,
+                BMI = exam != null ? exam.BMI.ToString() : null,
+                ZScore = exam?.ZScore.ToString(),
+                LeftVision = exam?.LeftVision.ToString(),
+                RightVision = exam?.RightVision.ToString(),
+                Length = exam?.Length.ToString(),
+                HeadCirc = exam != null ? exam.HeadCirc.ToString() : null,
+                SkinfoldThickness = exam != null ? exam.SkinfoldThickness.ToString() : null,
+                Waist = exam != null ? exam.Waist.ToString() : null,
+                Hip = exam != null ? exam.Hip.ToString() : null,
+                Limbs = exam != null ? exam.Limbs.ToString() : null,
+                MidUpperArmCirc = exam != null ? exam.MidUpperArmCirc.ToString() : null,
+                ReportStatus = exam?.ReportStatus,
+                DeficiencyRemarks = exam?.DeficiencyRemarks
             };
         }
 
