@@ -956,7 +956,7 @@ namespace Konsulta.Win.ViewModels
                     DeficiencyRemarks = cbc.DeficiencyRemarks
                 });
             }
-            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Cbc = new Konsulta.Soap.Gateway.Models.Cbcs(); ;
+            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Cbc = new Konsulta.Soap.Gateway.Models.Cbcs();
             _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Cbc.Cbc = cbcsLists.ToArray();
         }
 
@@ -1003,7 +1003,7 @@ namespace Konsulta.Win.ViewModels
                     DeficiencyRemarks = urinalysi.Deficiency
                 });
             }
-            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Urinalysiss = new Konsulta.Soap.Gateway.Models.Urinalysiss(); ;
+            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Urinalysiss = new Konsulta.Soap.Gateway.Models.Urinalysiss();
             _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Urinalysiss.Urinalysis = urinalysislists.ToArray();
         }
 
@@ -1032,7 +1032,7 @@ namespace Konsulta.Win.ViewModels
                     DeficiencyRemarks = lipid.DeficiencyRemarks
                 });
             }
-            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].LipidProfiles = new Konsulta.Soap.Gateway.Models.LipidProfiles(); ;
+            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].LipidProfiles = new Konsulta.Soap.Gateway.Models.LipidProfiles();
             _pcb.DiagnosticExamResults.DiagnosticExamResult[index].LipidProfiles.LipidProfile = lipidLists.ToArray();
         }
 
@@ -1059,7 +1059,7 @@ namespace Konsulta.Win.ViewModels
                     DeficiencyRemarks = fb.DeficiencyRemarks
                 });
             }
-            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Fbss = new Konsulta.Soap.Gateway.Models.Fbss(); ;
+            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Fbss = new Konsulta.Soap.Gateway.Models.Fbss();
             _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Fbss.Fbs = fbslist.ToArray();
         }
 
@@ -1086,7 +1086,7 @@ namespace Konsulta.Win.ViewModels
                 });
 
             }
-            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Ecgs = new Konsulta.Soap.Gateway.Models.Ecgs(); ;
+            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Ecgs = new Konsulta.Soap.Gateway.Models.Ecgs();
             _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Ecgs.Ecg = ecglist.ToArray();
         }
 
@@ -1119,7 +1119,7 @@ namespace Konsulta.Win.ViewModels
                     DeficiencyRemarks = fecalysi.DeficiencyRemarks
                 });
             }
-            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Fecalysiss = new Konsulta.Soap.Gateway.Models.Fecalysiss(); ;
+            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Fecalysiss = new Konsulta.Soap.Gateway.Models.Fecalysiss();
             _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Fecalysiss.Fecalysis = fecalysisLists.ToArray();
         }
 
@@ -1149,7 +1149,7 @@ namespace Konsulta.Win.ViewModels
                     DeficiencyRemarks = ogtt.DeficiencyRemarks
                 });
             }
-            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Ogtts = new Konsulta.Soap.Gateway.Models.Ogtts(); ;
+            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Ogtts = new Konsulta.Soap.Gateway.Models.Ogtts();
             _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Ogtts.Ogtt = ogttLists.ToArray();
         }
 
@@ -1174,7 +1174,7 @@ namespace Konsulta.Win.ViewModels
                     DeficiencyRemarks = fobt.DeficiencyRemarks
                 });
             }
-            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Fobts = new Konsulta.Soap.Gateway.Models.Fobts(); ;
+            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Fobts = new Konsulta.Soap.Gateway.Models.Fobts();
             _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Fobts.Fobt = fobtLists.ToArray();
         }
 
@@ -1199,7 +1199,7 @@ namespace Konsulta.Win.ViewModels
                     DeficiencyRemarks = creatinine.DeficiencyRemarks
                 });
             }
-            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Creatinines = new Konsulta.Soap.Gateway.Models.Creatinines(); ;
+            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Creatinines = new Konsulta.Soap.Gateway.Models.Creatinines();
             _pcb.DiagnosticExamResults.DiagnosticExamResult[index].Creatinines.Creatinine = creatinineLists.ToArray();
         }
 
@@ -1224,7 +1224,7 @@ namespace Konsulta.Win.ViewModels
                     DeficiencyRemarks = hbA1c.DeficiencyRemarks
                 });
             }
-            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].HbA1cs = new Konsulta.Soap.Gateway.Models.HbA1cs(); ;
+            _pcb.DiagnosticExamResults.DiagnosticExamResult[index].HbA1cs = new Konsulta.Soap.Gateway.Models.HbA1cs();
             _pcb.DiagnosticExamResults.DiagnosticExamResult[index].HbA1cs.HbA1c = hbA1cLists.ToArray();
         }
 
