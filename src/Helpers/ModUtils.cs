@@ -54,10 +54,9 @@ namespace Konsulta.Win.Helpers
 
         public static string GetFullDateName(DateTime date, bool isWithTime = false)
         {
-            var name = string.Empty;
             // Month name follows the current culture, then everything is upper-cased, such as
             // "MARCH 5, 2021".
-            name = string.Format("{0} {1}, {2}", CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(date.Month), date.Day, date.Year);
+            var name = string.Format("{0} {1}, {2}", CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(date.Month), date.Day, date.Year);
             if (isWithTime)
             {
                 // Twelve-hour time with AM/PM, such as "02:07:09 PM".
