@@ -62,7 +62,7 @@ namespace Konsulta.Win.Models
                 // Stored "X" maps to 4, "NOT APPLICABLE"; any other value must parse as an integer
                 // or int.Parse throws. A number with no member, such as 7, falls through and shows
                 // as "7".
-                var dataCollection = x.DataCollection.Equals("X") ? 4 : int.Parse(x.DataCollection);
+                var dataCollection = x.DataCollection.Equals("X") ? (int)ViewEnums.DataCollection.x : int.Parse(x.DataCollection);
 
                 _dataTable.Rows.Add(new object[]
                 {
