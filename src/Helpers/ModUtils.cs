@@ -2,8 +2,6 @@ using Konsulta.Win.Models.Enums;
 using System;
 using System.Drawing;
 using System.Globalization;
-using System.Security.Cryptography;
-using System.Windows.Forms;
 
 namespace Konsulta.Win.Helpers
 {

@@ -1,5 +1,4 @@
 using Konsulta.Win.Services;
-using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;

@@ -2,7 +2,6 @@ using Konsulta.Win.Services;
 using System.Collections.Generic;
 using System.Data;
 using Konsulta.Win.Models.Enums;
-using Konsulta.DataService;
 
 namespace Konsulta.Win.Models
 {

@@ -1,7 +1,6 @@
 using Konsulta.Win.Services;
 using System.Collections.Generic;
 using System.Data;
-using Konsulta.DataService;
 
 namespace Konsulta.Win.Models
 {

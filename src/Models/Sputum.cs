@@ -1,4 +1,3 @@
-using Konsulta.DataService;
 using Konsulta.Win.Models.Enums;
 using Konsulta.Win.Services;
 using System.Collections.Generic;

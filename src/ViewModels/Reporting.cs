@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Konsulta.DataService;
-using Konsulta.Soap.Gateway;
 using Konsulta.Soap.Gateway.Helpers;
 using Konsulta.Soap.Gateway.Models;
 using Konsulta.Win.Services;
