@@ -170,7 +170,7 @@ namespace Konsulta.Tests
         }
 
         /// <summary>
-        /// The exam is saved, then (issue 6, slip 1) opened after the subjective tab: its
+        /// The exam is saved, then opened after the subjective tab: its
         /// checklists still show the stored findings and a save keeps them.
         /// </summary>
         [Fact]
@@ -208,7 +208,7 @@ namespace Konsulta.Tests
             AssertFindings();
         }
 
-        /// <summary>The ICD search (issue 6, slip 5) narrows the library by code or description and an empty box restores it.</summary>
+        /// <summary>The ICD search narrows the library by code or description and an empty box restores it.</summary>
         [Fact]
         public void DiagnosisIsSearchedAddedAndSaved()
         {
@@ -236,8 +236,8 @@ namespace Konsulta.Tests
         }
 
         /// <summary>
-        /// A CBC is ticked and entered; its tab survives another visit (issue 6, slip 2) and its
-        /// hematocrit is saved with the rest (slip 3). A urinalysis keeps its decimal gravity and pH.
+        /// A CBC is ticked and entered; its tab survives another visit and its
+        /// hematocrit is saved with the rest. A urinalysis keeps its decimal gravity and pH.
         /// </summary>
         [Fact]
         public void LaboratoryTestIsEnteredAndSaved()
@@ -277,7 +277,7 @@ namespace Konsulta.Tests
 
         /// <summary>
         /// A ticked diagnostic code "0" (not in the shipped library, so added to it here) is saved
-        /// under the consultation's number, where a reload looks for it (issue 6, slip 4).
+        /// under the consultation's number, where a reload looks for it.
         /// </summary>
         [Fact]
         public void DiagnosticCodeZeroIsSavedUnderTheConsultationAndReloadedTicked()
