@@ -1,8 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace Konsulta.Win.Forms
 {
     public partial class Profiling : System.Windows.Forms.Form

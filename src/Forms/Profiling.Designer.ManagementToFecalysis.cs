@@ -1,13 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Win32;
-using Autofac;
-using Konsulta.DataService;
-using System.Data.OleDb;
-using NotificationDialog.Lib;
 
 namespace Konsulta.Win.Forms
 {
