@@ -494,7 +494,7 @@ namespace Konsulta.Win.Forms
             }
             catch (Exception exception)
             {
-                ShowErrorMessge(exception.InnerException?.Message ?? exception.Message);
+                ShowErrorMessage(exception.InnerException?.Message ?? exception.Message);
             }
         }
 
@@ -571,7 +571,7 @@ namespace Konsulta.Win.Forms
             }
             catch (Exception exception)
             {
-                ShowErrorMessge(exception.InnerException?.Message ?? exception.Message);
+                ShowErrorMessage(exception.InnerException?.Message ?? exception.Message);
             }
         }
 

@@ -731,7 +731,7 @@ namespace Konsulta.Win.Forms
             {
                 // The inner exception's message is shown when there is one, since wrapped service
                 // errors usually carry the useful detail there.
-                ShowErrorMessge(e.InnerException?.Message ?? e.Message);
+                ShowErrorMessage(e.InnerException?.Message ?? e.Message);
             }
         }
     }

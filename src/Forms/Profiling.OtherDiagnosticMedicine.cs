@@ -596,7 +596,7 @@ namespace Konsulta.Win.Forms
             {
                 // When there is an inner exception, its message is shown; otherwise the outer
                 // message is used.
-                ShowErrorMessge(ex.InnerException?.Message ?? ex.Message);
+                ShowErrorMessage(ex.InnerException?.Message ?? ex.Message);
             }
         }
 

@@ -189,7 +189,7 @@ namespace Konsulta.Win.Forms
             {
                 // The inner exception's message is shown when there is one, because the outer
                 // exception often only wraps the real cause.
-                ShowErrorMessge(ex.InnerException?.Message ?? ex.Message);
+                ShowErrorMessage(ex.InnerException?.Message ?? ex.Message);
             }
             // The reload runs even after a failed save. The form then shows what the service
             // holds, not the unsaved edits.
@@ -300,7 +300,7 @@ namespace Konsulta.Win.Forms
             }
             catch (Exception ex)
             {
-                ShowErrorMessge(ex.InnerException?.Message ?? ex.Message);
+                ShowErrorMessage(ex.InnerException?.Message ?? ex.Message);
             }
             // The reload happens after both success and failure, so the id and fields reflect the
             // stored record.

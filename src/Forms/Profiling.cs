@@ -140,7 +140,7 @@ namespace Konsulta.Win.Forms
             Close();
         }
 
-        private void ShowErrorMessge(string message)
+        private void ShowErrorMessage(string message)
         {
             MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
@@ -399,7 +399,7 @@ namespace Konsulta.Win.Forms
             {
                 // An inner exception's message is preferred, because service wrappers usually put
                 // the real cause there.
-                ShowErrorMessge(ex.InnerException?.Message ?? ex.Message);
+                ShowErrorMessage(ex.InnerException?.Message ?? ex.Message);
             }
         }
 
@@ -522,7 +522,7 @@ namespace Konsulta.Win.Forms
             }
             catch (Exception ex)
             {
-                ShowErrorMessge(ex.InnerException?.Message ?? ex.Message);
+                ShowErrorMessage(ex.InnerException?.Message ?? ex.Message);
             }
         }
 
@@ -631,7 +631,7 @@ namespace Konsulta.Win.Forms
             }
             catch (Exception ex)
             {
-                ShowErrorMessge(ex.InnerException?.Message ?? ex.Message);
+                ShowErrorMessage(ex.InnerException?.Message ?? ex.Message);
             }
         }
 
@@ -741,7 +741,7 @@ namespace Konsulta.Win.Forms
             }
             catch (Exception ex)
             {
-                ShowErrorMessge(ex.InnerException?.Message ?? ex.Message);
+                ShowErrorMessage(ex.InnerException?.Message ?? ex.Message);
             }
             // The reload runs whether or not the save failed, so the text boxes show what is
             // actually stored.
