@@ -647,7 +647,6 @@ namespace Konsulta.Win.Forms
                 tabDiagnosticHolder.TabPages.Remove(tabHbA1c);
                 tabDiagnosticHolder.TabPages.Remove(tabRbs);
                 tabDiagnosticHolder.TabPages.Remove(tabDiagOth);
-                tabDiagnosticHolder.TabPages.Remove(tabDiagOth);
                 tabCbcListEntry.TabPages.Remove(tabCbcEntry);
                 tabUrinalysisListEntry.TabPages.Remove(tabUrinalysisEntry);
                 tabFecListEntry.TabPages.Remove(tabFecEntry);

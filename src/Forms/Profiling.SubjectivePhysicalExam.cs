@@ -367,7 +367,7 @@ namespace Konsulta.Win.Forms
                     txtSkinRem.Text = peMisc.PhysicalExamSpecific.SkinRem;
                 }
                 _peSkinDataTable.Rows.Add(
-                     peMisc != null ? true : false
+                     peMisc != null
                     ,libItem.Code
                     ,libItem.Description);
             }
@@ -428,7 +428,7 @@ namespace Konsulta.Win.Forms
                     txtHeentRem.Text = peMisc.PhysicalExamSpecific.HeentRem;
                 }
                 _peHeentDataTable.Rows.Add(
-                    peMisc != null ? true : false
+                    peMisc != null
                     , libItem.Code
                     , libItem.Description);
             }
@@ -488,7 +488,7 @@ namespace Konsulta.Win.Forms
                     txtChestRem.Text = peMisc.PhysicalExamSpecific.ChestRem;
                 }
                 _peChestDataTable.Rows.Add(
-                    peMisc != null ? true : false
+                    peMisc != null
                     , libItem.Code
                     , libItem.Description);
             }
@@ -548,7 +548,7 @@ namespace Konsulta.Win.Forms
                     txtHeartRem.Text = peMisc.PhysicalExamSpecific.HeartRem;
                 }
                 _peHeartDataTable.Rows.Add(
-                    peMisc != null ? true : false
+                    peMisc != null
                     , libItem.Code
                     , libItem.Description);
             }
@@ -608,7 +608,7 @@ namespace Konsulta.Win.Forms
                     txtAbdomenRem.Text = peMisc.PhysicalExamSpecific.AbdomenRem;
                 }
                 _peAbdomenDataTable.Rows.Add(
-                    peMisc != null ? true : false
+                    peMisc != null
                     , libItem.Code
                     , libItem.Description);
             }
@@ -669,7 +669,7 @@ namespace Konsulta.Win.Forms
                     txtNeuroRem.Text = peMisc.PhysicalExamSpecific.NeuroRem;
                 }
                 _peNeuroDataTable.Rows.Add(
-                      peMisc != null ? true : false
+                      peMisc != null
                     , libItem.Code
                     , libItem.Description);
             }
@@ -729,7 +729,7 @@ namespace Konsulta.Win.Forms
                     txtRectalRem.Text = peMisc.PhysicalExamSpecific.RectalRem;
                 }
                 _peRectalDataTable.Rows.Add(
-                      peMisc != null ? true : false
+                      peMisc != null
                     , libItem.Code
                     , libItem.Description);
             }

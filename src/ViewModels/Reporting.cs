@@ -586,8 +586,6 @@ namespace Konsulta.Win.ViewModels
                     peSpecific.RectalRem = peMisc.PhysicalExamSpecific.RectalRem;
                 else if (peMisc.Guid == "99")
                     peSpecific.GuRem = peMisc.PhysicalExamSpecific.GuRem;
-                else if (peMisc.Guid == "99")
-                    peSpecific.GuRem = peMisc.PhysicalExamSpecific.GuRem;
 
                 // Overwritten on every pass, so PeSpecific carries the status and remarks of the
                 // last row only.
@@ -797,8 +795,6 @@ namespace Konsulta.Win.ViewModels
                     peSpecific.RectalRem = peMisc.PhysicalExamSpecific.RectalRem;
                 else if (peMisc.Guid == "99")
                     peSpecific.GuRem = peMisc.PhysicalExamSpecific.GuRem;
-                else if (peMisc.Guid == "99")
-                    peSpecific.GuRem = peMisc.PhysicalExamSpecific.GuRem;
 
                 peSpecific.ReportStatus = peMisc.ReportStatus;
                 peSpecific.DeficiencyRemarks = peMisc.DeficiencyRemarks;
@@ -897,9 +893,6 @@ namespace Konsulta.Win.ViewModels
         {
             var enlistment = _serviceFactory.KonsultaDataService.GetEnlistment(_hciCaseNo);
             _pcb.DiagnosticExamResults = new DiagnosticExamResults();
-            _pcb.DiagnosticExamResults.DiagnosticExamResult = new DiagnosticExamResult[_profileCount];
-            // This replaces the array allocated on the previous line with a one-element array, so
-            // index 0 is the only valid slot.
             _pcb.DiagnosticExamResults.DiagnosticExamResult = new[]
             {
                 new DiagnosticExamResult()
